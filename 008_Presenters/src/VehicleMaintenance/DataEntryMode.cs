@@ -1,0 +1,10 @@
+namespace TelreRo.VehicleMaintenance
+{
+    public enum DataEntryMode
+    {
+        New,
+        EditOne,
+        EditMany,
+        Disabled
+    }
+}
