@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Installs what is missing, builds Vehicle Manager and its tests, and runs the tests under Mono and Xvfb.
+set -e
+cd "$(dirname "$0")"
+. ./env.sh
+dotnet build tests/VehicleManager.Tests/VehicleManager.Tests.csproj -nologo -v:q
+cd tests/VehicleManager.Tests/bin/Debug
+set +e
+xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+	VehicleManager.Tests.dll -noappdomain -parallel none -xml results.xml "$@" | tee output.txt
+status=${PIPESTATUS[0]}
+set -e
+total=$(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' output.txt | tail -1)
+read -r t e f s <<<"${total:-0 1 0 0}"
+echo "$((t - f - s)) passed, $((f + e)) failed, $s skipped"
+[ "$t" -gt 0 ] || exit 1
+exit $status
