@@ -194,15 +194,9 @@ namespace MyGeneration.dOOdads
 			return Fill(CreateCommand(sp, parameters, commandType));
 		}
 
-		// {0}, {1}... in rawSql stand for the parameters.
-		protected bool LoadFromRawSql(string rawSql, params object[] parameters)
+		protected bool LoadFromRawSql(string rawSql)
 		{
-			FbCommand cmd = new FbCommand();
-			object[] names = new object[parameters.Length];
-			for (int i = 0; i < parameters.Length; i++)
-				names[i] = cmd.Parameters.Add(new FbParameter("@p" + i, parameters[i])).ParameterName;
-			cmd.CommandText = parameters.Length == 0 ? rawSql : string.Format(rawSql, names);
-			return Fill(cmd);
+			return Fill(new FbCommand(rawSql));
 		}
 
 		protected int LoadFromSqlNoExec(string sp, ListDictionary parameters)
