@@ -180,7 +180,7 @@ namespace TelreRo.Common
 				thisLicense.Locale = CultureInfo.InvariantCulture;
 				try
 				{
-					thisLicense.ReadXml(Application.StartupPath+"\\license.lic");
+					thisLicense.ReadXml(Path.Combine(Application.StartupPath, "license.lic"));
 				}
 				catch (FileNotFoundException)
 				{
@@ -214,18 +214,18 @@ namespace TelreRo.Common
 			// Load in the license file
 			DataSet thisLicense = new DataSet();
 			thisLicense.Locale = CultureInfo.InvariantCulture;
-			if (!File.Exists(Application.StartupPath+"\\license.lic"))
+			if (!File.Exists(Path.Combine(Application.StartupPath, "license.lic")))
 			{
 				GenerateUninitializedLicense();
 			}
-			thisLicense.ReadXml(Application.StartupPath+"\\license.lic");
+			thisLicense.ReadXml(Path.Combine(Application.StartupPath, "license.lic"));
 
 			thisLicense.Tables[0].Rows[0]["Value1"] = Encryption64.Encrypt(license.KeyValue,encryptionkey);
 
 			thisLicense.Tables[0].AcceptChanges();
 
 			// Save it
-			thisLicense.WriteXml(Application.StartupPath + "\\license.lic");
+			thisLicense.WriteXml(Path.Combine(Application.StartupPath, "license.lic"));
 
 			// Fire the event
 			if(Updated != null) Updated.Invoke(license,null);
@@ -245,7 +245,7 @@ namespace TelreRo.Common
 			thisLicense.Locale = CultureInfo.InvariantCulture;
 			try
 			{
-				thisLicense.ReadXml(Application.StartupPath+"\\license.lic");
+				thisLicense.ReadXml(Path.Combine(Application.StartupPath, "license.lic"));
 			}
 			catch (FileNotFoundException)
 			{
@@ -257,7 +257,7 @@ namespace TelreRo.Common
 			thisLicense.Tables[0].AcceptChanges();
 
 			// Save it
-			thisLicense.WriteXml(Application.StartupPath + "\\license.lic");
+			thisLicense.WriteXml(Path.Combine(Application.StartupPath, "license.lic"));
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace TelreRo.Common
 			DataRow r1 = thisLicense.Tables[0].NewRow();
 			r1["Value1"] = Encryption64.Encrypt("Uninitialized",encryptionkey);
 			thisLicense.Tables[0].Rows.Add(r1);
-            thisLicense.WriteXml(Application.StartupPath + "\\license.lic");
+            thisLicense.WriteXml(Path.Combine(Application.StartupPath, "license.lic"));
 		}
 	}
 	#endregion
