@@ -3,7 +3,6 @@ using System.Collections;
 
 using TelreRo.Common;
 using TelreRo.Common.Csv;
-using TelreRo.Common.Data;
 using MyGeneration.dOOdads;
 
 namespace TelreRo.VehicleManager.BLL

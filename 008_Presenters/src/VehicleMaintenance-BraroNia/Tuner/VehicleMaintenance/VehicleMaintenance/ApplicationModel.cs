@@ -3,9 +3,7 @@ namespace TelreRo.VehicleMaintenance
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
 
-    using VMBLL;
 
-    using TelreRo.Base;
     using TelreRo.VehicleMaintenance.BusinessLogic;
 
     public sealed class ApplicationModel
