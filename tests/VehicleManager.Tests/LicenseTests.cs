@@ -12,7 +12,7 @@ namespace VehicleManager.Tests
 			LicenseManager.ProductId = 5;
 			LicenseManager.ProductName = "Vehicle Manager";
 			LicenseManager.EncryptionKey = "TestKey1";
-			File.Delete(Application.StartupPath + "\\license.lic");
+			File.Delete(Path.Combine(Application.StartupPath, "license.lic"));
 		}
 
 		[Fact]
