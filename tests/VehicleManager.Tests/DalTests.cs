@@ -73,6 +73,8 @@ namespace VehicleManager.Tests
 		{
 			ServiceItem added = Insert("Repair", "Brakes", "Maintenance", "Oil change");
 			Assert.Equal(2, added.SERVICEITEMID);	// the current row is the last one added
+			added.Rewind();
+			Assert.Equal(1, added.SERVICEITEMID);
 
 			ServiceItem all = new ServiceItem(connectionString);
 			Assert.True(all.LoadAll());
