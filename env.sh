@@ -9,3 +9,5 @@ if [ -n "$need" ]; then
 	DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
 export FIREBIRD="$(dirname "$(dpkg -L firebird3.0-server-core | grep '/plugins/libEngine12.so$')")/.."
+# Each run keeps the embedded engine's lock files to itself.
+export FIREBIRD_LOCK="$(mktemp -d)"
