@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Configuration;
 using System.Globalization;
-using FirebirdSql.Data.Firebird;
-using FirebirdSql.Data.Firebird.Isql;
+using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Isql;
 
 namespace TelreRo.VehicleMaintenance.DataAccess
 {
@@ -109,7 +109,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 					}
 
 				
-					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=SYSDBA;Password=masterkey");
+					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=SYSDBA;Password=masterkey;ClientLibrary=" + ConfigurationSettings.AppSettings["ClientLibrary"]);
 
 					this.connection.Open();
 					FbCommand cmd = new FbCommand();
@@ -126,12 +126,12 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 							{
 								using (TextReader tr = GetContentsAsStreamReaderFromEmbeddedResource(ConfigurationSettings.AppSettings[key]))
 								{
-									FbScript script = new FbScript(tr);
+									FbScript script = new FbScript(tr.ReadToEnd());
 									script.Parse();
 
-									foreach (string scr in script.Results)
+									foreach (FbStatement scr in script.Results)
 									{
-										cmd.CommandText = scr;
+										cmd.CommandText = scr.Text;
 										cmd.ExecuteNonQuery();
 									}
 								}
