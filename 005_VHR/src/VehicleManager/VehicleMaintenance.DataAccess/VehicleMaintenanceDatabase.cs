@@ -109,7 +109,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 					}
 
 				
-					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=SYSDBA;Password=masterkey;ClientLibrary=" + ConfigurationSettings.AppSettings["ClientLibrary"]);
+					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=SYSDBA;Password=masterkey;ClientLibrary=" + ConfigurationSettings.AppSettings["ClientLibrary"] + ";Pooling=false");
 
 					this.connection.Open();
 					FbCommand cmd = new FbCommand();
