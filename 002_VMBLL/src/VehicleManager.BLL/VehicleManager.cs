@@ -11,7 +11,8 @@ namespace TelreRo.VehicleManager.BLL
     {
         Modify,
         ReadOnly,
-        None
+        None,
+        Cancel
     };
 
 }
