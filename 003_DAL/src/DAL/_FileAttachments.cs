@@ -51,7 +51,7 @@ namespace TelreRo.VehicleManager.DAL
 
 			public static FbParameter RecordType
 			{
-				get { return new FbParameter("@RecordType", FbDbType.VarChar, 25); }
+				get { return new FbParameter("@RecordType", FbDbType.VarChar, 50); }
 			}
 
 			public static FbParameter RecordNumber

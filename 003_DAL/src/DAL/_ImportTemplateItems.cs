@@ -61,7 +61,7 @@ namespace TelreRo.VehicleManager.DAL
 
 			public static FbParameter SystemFieldName
 			{
-				get { return new FbParameter("@SystemFieldName", FbDbType.VarChar, 100); }
+				get { return new FbParameter("@SystemFieldName", FbDbType.VarChar, 50); }
 			}
 		}	
 		#endregion

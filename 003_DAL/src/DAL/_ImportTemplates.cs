@@ -51,7 +51,7 @@ namespace TelreRo.VehicleManager.DAL
 
 			public static FbParameter TemplateName
 			{
-				get { return new FbParameter("@TemplateName", FbDbType.VarChar, 50); }
+				get { return new FbParameter("@TemplateName", FbDbType.VarChar, 100); }
 			}
 
 			public static FbParameter RecordType

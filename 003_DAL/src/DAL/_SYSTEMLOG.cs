@@ -64,6 +64,21 @@ namespace TelreRo.VehicleManager.DAL
 			{
 				get { return new FbParameter("@MachineUser", FbDbType.VarChar, 100); }
 			}
+
+			public static FbParameter AppUser
+			{
+				get { return new FbParameter("@AppUser", FbDbType.VarChar, 100); }
+			}
+
+			public static FbParameter Category
+			{
+				get { return new FbParameter("@Category", FbDbType.VarChar, 100); }
+			}
+
+			public static FbParameter Message
+			{
+				get { return new FbParameter("@Message", FbDbType.VarChar, 4096); }
+			}
 		}	
 		#endregion
 
@@ -74,6 +89,9 @@ namespace TelreRo.VehicleManager.DAL
 			public const string CreatedDateTime = "CreatedDateTime";
 			public const string MachineName = "MachineName";
 			public const string MachineUser = "MachineUser";
+			public const string AppUser = "AppUser";
+			public const string Category = "Category";
+			public const string Message = "Message";
 
 			static public string ToPropertyName(string columnName)
 			{
@@ -85,6 +103,9 @@ namespace TelreRo.VehicleManager.DAL
 					ht[CreatedDateTime] = _SYSTEMLOG.PropertyNames.CreatedDateTime;
 					ht[MachineName] = _SYSTEMLOG.PropertyNames.MachineName;
 					ht[MachineUser] = _SYSTEMLOG.PropertyNames.MachineUser;
+					ht[AppUser] = _SYSTEMLOG.PropertyNames.AppUser;
+					ht[Category] = _SYSTEMLOG.PropertyNames.Category;
+					ht[Message] = _SYSTEMLOG.PropertyNames.Message;
 
 				}
 
@@ -102,6 +123,9 @@ namespace TelreRo.VehicleManager.DAL
 			public const string CreatedDateTime = "CreatedDateTime";
 			public const string MachineName = "MachineName";
 			public const string MachineUser = "MachineUser";
+			public const string AppUser = "AppUser";
+			public const string Category = "Category";
+			public const string Message = "Message";
 
 			static public string ToColumnName(string propertyName)
 			{
@@ -113,6 +137,9 @@ namespace TelreRo.VehicleManager.DAL
 					ht[CreatedDateTime] = _SYSTEMLOG.ColumnNames.CreatedDateTime;
 					ht[MachineName] = _SYSTEMLOG.ColumnNames.MachineName;
 					ht[MachineUser] = _SYSTEMLOG.ColumnNames.MachineUser;
+					ht[AppUser] = _SYSTEMLOG.ColumnNames.AppUser;
+					ht[Category] = _SYSTEMLOG.ColumnNames.Category;
+					ht[Message] = _SYSTEMLOG.ColumnNames.Message;
 
 				}
 
@@ -130,6 +157,9 @@ namespace TelreRo.VehicleManager.DAL
 			public const string CreatedDateTime = "s_CreatedDateTime";
 			public const string MachineName = "s_MachineName";
 			public const string MachineUser = "s_MachineUser";
+			public const string AppUser = "s_AppUser";
+			public const string Category = "s_Category";
+			public const string Message = "s_Message";
 		}
 		#endregion
 
@@ -158,6 +188,24 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			get { return base.Getstring(ColumnNames.MachineUser); }
 			set { base.Setstring(ColumnNames.MachineUser, value); }
+		}
+
+		public virtual string AppUser
+		{
+			get { return base.Getstring(ColumnNames.AppUser); }
+			set { base.Setstring(ColumnNames.AppUser, value); }
+		}
+
+		public virtual string Category
+		{
+			get { return base.Getstring(ColumnNames.Category); }
+			set { base.Setstring(ColumnNames.Category, value); }
+		}
+
+		public virtual string Message
+		{
+			get { return base.Getstring(ColumnNames.Message); }
+			set { base.Setstring(ColumnNames.Message, value); }
 		}
 
 		public virtual string s_SystemLogID
@@ -217,6 +265,51 @@ namespace TelreRo.VehicleManager.DAL
 					this.SetColumnNull(ColumnNames.MachineUser);
 				else 
 					this.MachineUser = base.SetstringAsString(ColumnNames.MachineUser, value); 
+			}
+		}
+
+		public virtual string s_AppUser
+		{
+			get 
+			{ 
+				return (this.IsColumnNull(ColumnNames.AppUser)) ? string.Empty : base.GetstringAsString(ColumnNames.AppUser);
+			}
+			set
+			{ 
+				if(string.Empty == value)
+					this.SetColumnNull(ColumnNames.AppUser);
+				else 
+					this.AppUser = base.SetstringAsString(ColumnNames.AppUser, value); 
+			}
+		}
+
+		public virtual string s_Category
+		{
+			get 
+			{ 
+				return (this.IsColumnNull(ColumnNames.Category)) ? string.Empty : base.GetstringAsString(ColumnNames.Category);
+			}
+			set
+			{ 
+				if(string.Empty == value)
+					this.SetColumnNull(ColumnNames.Category);
+				else 
+					this.Category = base.SetstringAsString(ColumnNames.Category, value); 
+			}
+		}
+
+		public virtual string s_Message
+		{
+			get 
+			{ 
+				return (this.IsColumnNull(ColumnNames.Message)) ? string.Empty : base.GetstringAsString(ColumnNames.Message);
+			}
+			set
+			{ 
+				if(string.Empty == value)
+					this.SetColumnNull(ColumnNames.Message);
+				else 
+					this.Message = base.SetstringAsString(ColumnNames.Message, value); 
 			}
 		}
 		#endregion
@@ -291,6 +384,36 @@ namespace TelreRo.VehicleManager.DAL
 					}
 				}
 
+				public WhereParameter AppUser
+				{
+					get
+					{
+						WhereParameter parm = new WhereParameter(_SYSTEMLOG.ColumnNames.AppUser, _SYSTEMLOG.Parameters.AppUser);
+						_clause._entity.Query.AddWhereParameter(parm);
+						return parm;
+					}
+				}
+
+				public WhereParameter Category
+				{
+					get
+					{
+						WhereParameter parm = new WhereParameter(_SYSTEMLOG.ColumnNames.Category, _SYSTEMLOG.Parameters.Category);
+						_clause._entity.Query.AddWhereParameter(parm);
+						return parm;
+					}
+				}
+
+				public WhereParameter Message
+				{
+					get
+					{
+						WhereParameter parm = new WhereParameter(_SYSTEMLOG.ColumnNames.Message, _SYSTEMLOG.Parameters.Message);
+						_clause._entity.Query.AddWhereParameter(parm);
+						return parm;
+					}
+				}
+
 				private WhereClause _clause;
 			}
 			#endregion
@@ -347,12 +470,54 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 
+			public WhereParameter AppUser
+			{
+				get 
+				{
+					if(_AppUser_W == null)
+					{
+						_AppUser_W = TearOff.AppUser;
+					}
+
+					return _AppUser_W;
+				}
+			}
+
+			public WhereParameter Category
+			{
+				get 
+				{
+					if(_Category_W == null)
+					{
+						_Category_W = TearOff.Category;
+					}
+
+					return _Category_W;
+				}
+			}
+
+			public WhereParameter Message
+			{
+				get 
+				{
+					if(_Message_W == null)
+					{
+						_Message_W = TearOff.Message;
+					}
+
+					return _Message_W;
+				}
+			}
+
 			public void WhereClauseReset()
 			{
 				_SystemLogID_W = null;
 				_CreatedDateTime_W = null;
 				_MachineName_W = null;
 				_MachineUser_W = null;
+				_AppUser_W = null;
+				_Category_W = null;
+				_Message_W = null;
 
 				this._entity.Query.FlushWhereParameters();
 			}
@@ -361,6 +526,9 @@ namespace TelreRo.VehicleManager.DAL
 			private WhereParameter _CreatedDateTime_W = null;
 			private WhereParameter _MachineName_W = null;
 			private WhereParameter _MachineUser_W = null;
+			private WhereParameter _AppUser_W = null;
+			private WhereParameter _Category_W = null;
+			private WhereParameter _Message_W = null;
 
 			private BusinessEntity _entity = null;
 			private TearOffWhereParameter _tearOff;
@@ -452,6 +620,36 @@ namespace TelreRo.VehicleManager.DAL
 					}
 				}
 
+				public AggregateParameter AppUser
+				{
+					get
+					{
+						AggregateParameter aggregate = new AggregateParameter(_SYSTEMLOG.ColumnNames.AppUser, _SYSTEMLOG.Parameters.AppUser);
+						_clause._entity.Query.AddAggregateParameter(aggregate);
+						return aggregate;
+					}
+				}
+
+				public AggregateParameter Category
+				{
+					get
+					{
+						AggregateParameter aggregate = new AggregateParameter(_SYSTEMLOG.ColumnNames.Category, _SYSTEMLOG.Parameters.Category);
+						_clause._entity.Query.AddAggregateParameter(aggregate);
+						return aggregate;
+					}
+				}
+
+				public AggregateParameter Message
+				{
+					get
+					{
+						AggregateParameter aggregate = new AggregateParameter(_SYSTEMLOG.ColumnNames.Message, _SYSTEMLOG.Parameters.Message);
+						_clause._entity.Query.AddAggregateParameter(aggregate);
+						return aggregate;
+					}
+				}
+
 				private AggregateClause _clause;
 			}
 			#endregion
@@ -508,12 +706,54 @@ namespace TelreRo.VehicleManager.DAL
 				}
 			}
 
+			public AggregateParameter AppUser
+			{
+				get 
+				{
+					if(_AppUser_W == null)
+					{
+						_AppUser_W = TearOff.AppUser;
+					}
+
+					return _AppUser_W;
+				}
+			}
+
+			public AggregateParameter Category
+			{
+				get 
+				{
+					if(_Category_W == null)
+					{
+						_Category_W = TearOff.Category;
+					}
+
+					return _Category_W;
+				}
+			}
+
+			public AggregateParameter Message
+			{
+				get 
+				{
+					if(_Message_W == null)
+					{
+						_Message_W = TearOff.Message;
+					}
+
+					return _Message_W;
+				}
+			}
+
 			public void AggregateClauseReset()
 			{
 				_SystemLogID_W = null;
 				_CreatedDateTime_W = null;
 				_MachineName_W = null;
 				_MachineUser_W = null;
+				_AppUser_W = null;
+				_Category_W = null;
+				_Message_W = null;
 
 				this._entity.Query.FlushAggregateParameters();
 			}
@@ -522,6 +762,9 @@ namespace TelreRo.VehicleManager.DAL
 			private AggregateParameter _CreatedDateTime_W = null;
 			private AggregateParameter _MachineName_W = null;
 			private AggregateParameter _MachineUser_W = null;
+			private AggregateParameter _AppUser_W = null;
+			private AggregateParameter _Category_W = null;
+			private AggregateParameter _Message_W = null;
 
 			private BusinessEntity _entity = null;
 			private TearOffAggregateParameter _tearOff;
@@ -547,7 +790,7 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
-			cmd.CommandText = "EXECUTE PROCEDURE PI_SYSTEMLOG (?,?,?,?)";
+			cmd.CommandText = "EXECUTE PROCEDURE PI_SYSTEMLOG (?,?,?,?,?,?,?)";
 			CreateParameters(cmd);
 			cmd.Parameters[_SYSTEMLOG.Parameters.SystemLogID.ParameterName].Direction = ParameterDirection.InputOutput;
 			return cmd;
@@ -557,7 +800,7 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
-			cmd.CommandText = "EXECUTE PROCEDURE PU_SYSTEMLOG (?,?,?,?)";
+			cmd.CommandText = "EXECUTE PROCEDURE PU_SYSTEMLOG (?,?,?,?,?,?,?)";
 			CreateParameters(cmd);
 			return cmd;
 		}
@@ -590,6 +833,18 @@ namespace TelreRo.VehicleManager.DAL
 			
 			p = cmd.Parameters.Add(_SYSTEMLOG.Parameters.MachineUser);
 			p.SourceColumn = ColumnNames.MachineUser;
+			p.SourceVersion = DataRowVersion.Current;
+			
+			p = cmd.Parameters.Add(_SYSTEMLOG.Parameters.AppUser);
+			p.SourceColumn = ColumnNames.AppUser;
+			p.SourceVersion = DataRowVersion.Current;
+			
+			p = cmd.Parameters.Add(_SYSTEMLOG.Parameters.Category);
+			p.SourceColumn = ColumnNames.Category;
+			p.SourceVersion = DataRowVersion.Current;
+			
+			p = cmd.Parameters.Add(_SYSTEMLOG.Parameters.Message);
+			p.SourceColumn = ColumnNames.Message;
 			p.SourceVersion = DataRowVersion.Current;
 
 			return cmd;

@@ -34,10 +34,10 @@ namespace TelreRo.VehicleManager.DAL
 			return base.LoadFromSql("PL_SYSTEMPARAMS", parameters);
 		}
 	
-		public virtual bool LoadByPrimaryKey(int SystemParamID)
+		public virtual bool LoadByPrimaryKey(string ParameterKey)
 		{
 			ListDictionary parameters = new ListDictionary();
-			parameters.Add(_SYSTEMPARAMS.Parameters.SystemParamID, SystemParamID);
+			parameters.Add(_SYSTEMPARAMS.Parameters.ParameterKey, ParameterKey);
 			return base.LoadFromSql("PK_SYSTEMPARAMS", parameters);
 		}
 	
@@ -45,11 +45,6 @@ namespace TelreRo.VehicleManager.DAL
 
 		protected class Parameters 
 		{
-			public static FbParameter SystemParamID
-			{
-				get { return new FbParameter("@SystemParamID", FbDbType.Integer, 0); }
-			}
-
 			public static FbParameter ParameterKey
 			{
 				get { return new FbParameter("@ParameterKey", FbDbType.VarChar, 50); }
@@ -80,7 +75,6 @@ namespace TelreRo.VehicleManager.DAL
 		#region ColumnNames
 		public class ColumnNames
 		{ 
-			public const string SystemParamID = "SystemParamID";
 			public const string ParameterKey = "ParameterKey";
 			public const string ParameterName = "ParameterName";
 			public const string ParameterValue = "ParameterValue";
@@ -93,7 +87,6 @@ namespace TelreRo.VehicleManager.DAL
 				{
 					ht = new Hashtable();
 					
-					ht[SystemParamID] = _SYSTEMPARAMS.PropertyNames.SystemParamID;
 					ht[ParameterKey] = _SYSTEMPARAMS.PropertyNames.ParameterKey;
 					ht[ParameterName] = _SYSTEMPARAMS.PropertyNames.ParameterName;
 					ht[ParameterValue] = _SYSTEMPARAMS.PropertyNames.ParameterValue;
@@ -112,7 +105,6 @@ namespace TelreRo.VehicleManager.DAL
 		#region PropertyNames
 		public class PropertyNames
 		{ 
-			public const string SystemParamID = "SystemParamID";
 			public const string ParameterKey = "ParameterKey";
 			public const string ParameterName = "ParameterName";
 			public const string ParameterValue = "ParameterValue";
@@ -125,7 +117,6 @@ namespace TelreRo.VehicleManager.DAL
 				{
 					ht = new Hashtable();
 					
-					ht[SystemParamID] = _SYSTEMPARAMS.ColumnNames.SystemParamID;
 					ht[ParameterKey] = _SYSTEMPARAMS.ColumnNames.ParameterKey;
 					ht[ParameterName] = _SYSTEMPARAMS.ColumnNames.ParameterName;
 					ht[ParameterValue] = _SYSTEMPARAMS.ColumnNames.ParameterValue;
@@ -144,7 +135,6 @@ namespace TelreRo.VehicleManager.DAL
 		#region StringPropertyNames
 		public class StringPropertyNames
 		{ 
-			public const string SystemParamID = "s_SystemParamID";
 			public const string ParameterKey = "s_ParameterKey";
 			public const string ParameterName = "s_ParameterName";
 			public const string ParameterValue = "s_ParameterValue";
@@ -155,12 +145,6 @@ namespace TelreRo.VehicleManager.DAL
 
 
 		#region Properties
-
-		public virtual int SystemParamID
-		{
-			get { return base.Getint(ColumnNames.SystemParamID); }
-			set { base.Setint(ColumnNames.SystemParamID, value); }
-		}
 
 		public virtual string ParameterKey
 		{
@@ -190,21 +174,6 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			get { return base.GetDateTime(ColumnNames.UpdatedDateTime); }
 			set { base.SetDateTime(ColumnNames.UpdatedDateTime, value); }
-		}
-
-		public virtual string s_SystemParamID
-		{
-			get 
-			{ 
-				return (this.IsColumnNull(ColumnNames.SystemParamID)) ? string.Empty : base.GetintAsString(ColumnNames.SystemParamID);
-			}
-			set
-			{ 
-				if(string.Empty == value)
-					this.SetColumnNull(ColumnNames.SystemParamID);
-				else 
-					this.SystemParamID = base.SetintAsString(ColumnNames.SystemParamID, value); 
-			}
 		}
 
 		public virtual string s_ParameterKey
@@ -313,16 +282,6 @@ namespace TelreRo.VehicleManager.DAL
 				}
 				
 		
-				public WhereParameter SystemParamID
-				{
-					get
-					{
-						WhereParameter parm = new WhereParameter(_SYSTEMPARAMS.ColumnNames.SystemParamID, _SYSTEMPARAMS.Parameters.SystemParamID);
-						_clause._entity.Query.AddWhereParameter(parm);
-						return parm;
-					}
-				}
-
 				public WhereParameter ParameterKey
 				{
 					get
@@ -377,19 +336,6 @@ namespace TelreRo.VehicleManager.DAL
 			}
 			#endregion
 		
-			public WhereParameter SystemParamID
-			{
-				get 
-				{
-					if(_SystemParamID_W == null)
-					{
-						_SystemParamID_W = TearOff.SystemParamID;
-					}
-
-					return _SystemParamID_W;
-				}
-			}
-
 			public WhereParameter ParameterKey
 			{
 				get 
@@ -457,7 +403,6 @@ namespace TelreRo.VehicleManager.DAL
 
 			public void WhereClauseReset()
 			{
-				_SystemParamID_W = null;
 				_ParameterKey_W = null;
 				_ParameterName_W = null;
 				_ParameterValue_W = null;
@@ -467,7 +412,6 @@ namespace TelreRo.VehicleManager.DAL
 				this._entity.Query.FlushWhereParameters();
 			}
 
-			private WhereParameter _SystemParamID_W = null;
 			private WhereParameter _ParameterKey_W = null;
 			private WhereParameter _ParameterName_W = null;
 			private WhereParameter _ParameterValue_W = null;
@@ -524,16 +468,6 @@ namespace TelreRo.VehicleManager.DAL
 				}
 				
 		
-				public AggregateParameter SystemParamID
-				{
-					get
-					{
-						AggregateParameter aggregate = new AggregateParameter(_SYSTEMPARAMS.ColumnNames.SystemParamID, _SYSTEMPARAMS.Parameters.SystemParamID);
-						_clause._entity.Query.AddAggregateParameter(aggregate);
-						return aggregate;
-					}
-				}
-
 				public AggregateParameter ParameterKey
 				{
 					get
@@ -588,19 +522,6 @@ namespace TelreRo.VehicleManager.DAL
 			}
 			#endregion
 		
-			public AggregateParameter SystemParamID
-			{
-				get 
-				{
-					if(_SystemParamID_W == null)
-					{
-						_SystemParamID_W = TearOff.SystemParamID;
-					}
-
-					return _SystemParamID_W;
-				}
-			}
-
 			public AggregateParameter ParameterKey
 			{
 				get 
@@ -668,7 +589,6 @@ namespace TelreRo.VehicleManager.DAL
 
 			public void AggregateClauseReset()
 			{
-				_SystemParamID_W = null;
 				_ParameterKey_W = null;
 				_ParameterName_W = null;
 				_ParameterValue_W = null;
@@ -678,7 +598,6 @@ namespace TelreRo.VehicleManager.DAL
 				this._entity.Query.FlushAggregateParameters();
 			}
 
-			private AggregateParameter _SystemParamID_W = null;
 			private AggregateParameter _ParameterKey_W = null;
 			private AggregateParameter _ParameterName_W = null;
 			private AggregateParameter _ParameterValue_W = null;
@@ -709,9 +628,8 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
-			cmd.CommandText = "EXECUTE PROCEDURE PI_SYSTEMPARAMS (?,?,?,?,?,?)";
+			cmd.CommandText = "EXECUTE PROCEDURE PI_SYSTEMPARAMS (?,?,?,?,?)";
 			CreateParameters(cmd);
-			cmd.Parameters[_SYSTEMPARAMS.Parameters.SystemParamID.ParameterName].Direction = ParameterDirection.InputOutput;
 			return cmd;
 		}
 		
@@ -719,7 +637,7 @@ namespace TelreRo.VehicleManager.DAL
 		{
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
-			cmd.CommandText = "EXECUTE PROCEDURE PU_SYSTEMPARAMS (?,?,?,?,?,?)";
+			cmd.CommandText = "EXECUTE PROCEDURE PU_SYSTEMPARAMS (?,?,?,?,?)";
 			CreateParameters(cmd);
 			return cmd;
 		}
@@ -729,8 +647,8 @@ namespace TelreRo.VehicleManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PD_SYSTEMPARAMS (?)";
-			FbParameter p = cmd.Parameters.Add(_SYSTEMPARAMS.Parameters.SystemParamID);
-			p.SourceColumn = ColumnNames.SystemParamID;
+			FbParameter p = cmd.Parameters.Add(_SYSTEMPARAMS.Parameters.ParameterKey);
+			p.SourceColumn = ColumnNames.ParameterKey;
 			p.SourceVersion = DataRowVersion.Current;
 			return cmd;
 		}
@@ -738,10 +656,6 @@ namespace TelreRo.VehicleManager.DAL
 		private IDbCommand CreateParameters(FbCommand cmd)
 		{
 			FbParameter p;
-			p = cmd.Parameters.Add(_SYSTEMPARAMS.Parameters.SystemParamID);
-			p.SourceColumn = ColumnNames.SystemParamID;
-			p.SourceVersion = DataRowVersion.Current;
-			
 			p = cmd.Parameters.Add(_SYSTEMPARAMS.Parameters.ParameterKey);
 			p.SourceColumn = ColumnNames.ParameterKey;
 			p.SourceVersion = DataRowVersion.Current;
