@@ -97,10 +97,14 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 			}
 		}
 
+		/// <summary>
+		/// Connections are not pooled: each one detaches from the database when it is closed. Under Mono the embedded
+		/// engine can hang for good when FirebirdClient's pool detaches them later (FbConnection.ClearAllPools).
+		/// </summary>
 		internal static string EmbeddedConnectionString(string dbPath, string dialect, string user, string password, string serverType)
 		{
 			return "ServerType=" + serverType + ";Database=" + dbPath + ";Dialect=" + dialect + ";User=" + user + ";Password=" + password +
-				";ClientLibrary=" + ConfigurationManager.AppSettings["ClientLibrary"];
+				";ClientLibrary=" + ConfigurationManager.AppSettings["ClientLibrary"] + ";Pooling=false";
 		}
 
 		protected override DbConnection CreateConnection()

@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using TelreRo.Common.DAL;
+using TelreRo.VehicleMaintenance.DataAccess;
+
+namespace VehicleManager.Tests
+{
+	/// <summary>
+	/// A fresh database in the temporary folder, created by VehicleMaintenanceDatabase.Create from the shipped script
+	/// and opened as the program's database (TelreRoDatabase). Dispose deletes it.
+	/// </summary>
+	public sealed class TestDatabase : IDisposable
+	{
+		public TestDatabase()
+		{
+			FilePath = Path.Combine(Path.GetTempPath(), "VehicleManagerTest-" + Guid.NewGuid().ToString("N") + ".fdb");
+			new VehicleMaintenanceDatabase().Create(FilePath);
+			TelreRoDatabase.Open(FilePath);
+		}
+
+		public string FilePath { get; private set; }
+
+		public void Dispose()
+		{
+			File.Delete(FilePath);
+		}
+	}
+}
