@@ -7,7 +7,7 @@ namespace VehicleManager.Tests
 {
 	/// <summary>
 	/// A fresh database in the temporary folder, created by VehicleMaintenanceDatabase.Create from the shipped script
-	/// and opened as the program's database (TelreRoDatabase). Dispose deletes it.
+	/// and opened as the program's database (TelreRoDatabase). test.sh deletes the temporary folder after the run.
 	/// </summary>
 	public sealed class TestDatabase : IDisposable
 	{
@@ -22,7 +22,6 @@ namespace VehicleManager.Tests
 
 		public void Dispose()
 		{
-			File.Delete(FilePath);
 		}
 	}
 }
