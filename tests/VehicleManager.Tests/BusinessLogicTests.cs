@@ -6,8 +6,15 @@ using Xunit;
 
 namespace VehicleManager.Tests
 {
-	public class BusinessLogicTests
+	public class BusinessLogicTests : IDisposable
 	{
+		private readonly TestDatabase database = new TestDatabase();
+
+		public void Dispose()
+		{
+			database.Dispose();
+		}
+
 		private static Vehicle newVehicle(string odometerUnit)
 		{
 			Vehicle vehicle = new Vehicle();
@@ -34,7 +41,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void VehicleUpdateInsertsThenUpdatesAndRaisesItsEvents()
 		{
-			TestDatabase.CreateFresh();
 			object added = null, updated = null;
 			EventHandler onAdded = (sender, e) => added = sender;
 			EventHandler onUpdated = (sender, e) => updated = sender;
@@ -62,7 +68,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void FuelLogIsSavedChangedFoundByANewInstanceAndRemoved()
 		{
-			TestDatabase.CreateFresh();
 			Vehicle vehicle = newVehicle("Miles");
 			FuelLog entry = new FuelLog();
 			entry.VehicleId = vehicle.VEHICLEID;
@@ -95,7 +100,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void FrequenciesGiveBackTheCalendarPartOfTheScheduleTexts()
 		{
-			TestDatabase.CreateFresh();
 			ServiceSchedule schedule = new ServiceSchedule();
 			schedule.Vehicle = newVehicle("Kilometres");
 			schedule.OdometerFrequency = 5000;
@@ -126,7 +130,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void FuelEfficiencyInMilesPerUsGallonAndInLitresPer100Kilometres()
 		{
-			TestDatabase.CreateFresh();
 			FuelEfficiencyCalculator.DistanceUnit = new UnitOfMeasure("Odometer", "Miles");
 			FuelEfficiencyCalculator.VolumeUnit = new UnitOfMeasure("Volume", "US Gallons");
 			FuelEfficiencyCalculator.EfficiencyUnit = new UnitOfMeasure("Efficiency", "Miles Per US Gallon");
@@ -141,7 +144,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void NewServiceItemIsSavedAndListedInTheApplicationModel()
 		{
-			TestDatabase.CreateFresh();
 			int id = newServiceItem("Every 2 Years");
 			Assert.True(id > 0);
 			Assert.Equal("Every 2 Years", new ServiceItem(id).FrequencyTime);
@@ -151,7 +153,6 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void ApplyingATemplateGivesTheVehicleOneSchedulePerItem()
 		{
-			TestDatabase.CreateFresh();
 			Vehicle vehicle = newVehicle("Miles");
 			int serviceItemId = newServiceItem("Every 2 Years");
 			ServiceTemplate template = new ServiceTemplate();
