@@ -2,6 +2,7 @@ using System;
 using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
+using TelreRo.VehicleMaintenance.DataAccess;
 using Xunit;
 
 namespace VehicleManager.Tests
@@ -9,6 +10,12 @@ namespace VehicleManager.Tests
 	public class BusinessLogicTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();
+
+		public BusinessLogicTests()
+		{
+			// The 005 data sets take the program's database only when one of them is built (GenerateDataAccess.cs).
+			new UnitOfMeasureDataSet().Dispose();
+		}
 
 		public void Dispose()
 		{
@@ -94,7 +101,7 @@ namespace VehicleManager.Tests
 			Assert.Equal(0, entries.IndexOf(new FuelLog(id)));
 
 			new FuelLog(id).Remove();
-			Assert.Equal(0, new FuelLogCollection(vehicle).Count);
+			Assert.Empty(new FuelLogCollection(vehicle));
 		}
 
 		[Fact]
@@ -170,7 +177,7 @@ namespace VehicleManager.Tests
 			new ServiceTemplate(templateId).ApplyTo(vehicle);
 
 			ServiceScheduleCollection schedules = new ServiceScheduleCollection(vehicle);
-			Assert.Equal(1, schedules.Count);
+			Assert.Single(schedules);
 			Assert.Equal(serviceItemId, schedules[0].ServiceItemId);
 			Assert.Equal("Every 3 Months", schedules[0].CalendarFrequency);
 			Assert.Equal(DateTime.Today.AddMonths(3), schedules[0].NextDueDate);
