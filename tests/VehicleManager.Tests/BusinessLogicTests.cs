@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
@@ -70,6 +72,18 @@ namespace VehicleManager.Tests
 				Vehicle.VehicleAdded -= onAdded;
 				Vehicle.VehicleUpdated -= onUpdated;
 			}
+		}
+
+		[Fact]
+		public void PictureFileIsShrunkToFit300AndSavedWithTheVehicle()
+		{
+			Vehicle vehicle = newVehicle("Miles");
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+			new Bitmap(600, 400).Save(file);
+			vehicle.PICTUREFILEPATH = file;
+
+			Bitmap saved = new Bitmap(new MemoryStream(new Vehicle(vehicle.VEHICLEID).PICTURE));
+			Assert.Equal(new Size(300, 200), saved.Size);
 		}
 
 		[Fact]
