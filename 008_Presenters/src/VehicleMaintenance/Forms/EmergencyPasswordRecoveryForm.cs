@@ -9,7 +9,7 @@ namespace TelreRo.VehicleMaintenance.Forms
 {
     public partial class EmergencyPasswordRecoveryForm : KryptonForm
     {
-        private const string Salt = "ENCRYPTION_SALT_PLACEHOLDER";
+        private const string Salt = "encryption-key-placeholder";
 
         private bool changedSinceSave = false;
 
