@@ -1,10 +1,13 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 
 using TelreRo.Common;
+using TelreRo.Common.DAL;
 using TelreRo.Common.Forms;
 using TelreRo.VehicleManager.BLL;
+using TelreRo.VehicleMaintenance.DataAccess;
 using TelreRo.VehicleMaintenance.Forms;
 using TelreRo.VehicleMaintenance.Presenters;
 
@@ -16,7 +19,7 @@ namespace TelreRo.VehicleMaintenance
 
         private const int ProductId = 5;
         private const string LicenseEncryptionKey = "VMLicKey";
-        private const int TrialRecordLimit = 20;
+        internal const int TrialRecordLimit = 20;
 
         private static SplashForm splashForm;
 
@@ -32,7 +35,7 @@ namespace TelreRo.VehicleMaintenance
             splashForm.Show();
             Application.DoEvents();
 
-            initializeLicense();
+            InitializeLicense();
             openDatabase();
 
             DatabaseSecurityPresenter.Initialize();
@@ -49,7 +52,7 @@ namespace TelreRo.VehicleMaintenance
 
         #region Start
 
-        private static void initializeLicense()
+        internal static void InitializeLicense()
         {
             LicenseManager.ProductId = ProductId;
             LicenseManager.ProductName = Application.ProductName;
@@ -66,7 +69,16 @@ namespace TelreRo.VehicleMaintenance
 
         private static void openDatabase()
         {
-            // TODO: TelreRoDatabase + VehicleMaintenanceDatabase (database part)
+            string databasePath = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["DatabasePath"]);
+            if (!File.Exists(databasePath))
+            {
+                new VehicleMaintenanceDatabase().Create(databasePath);
+            }
+            else
+            {
+                new VehicleMaintenanceDatabase(databasePath).UpdateSchema();
+            }
+            TelreRoDatabase.Open(databasePath);
         }
 
         #endregion
