@@ -30,6 +30,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             DataEntryView.DeleteEntry += Personnelview_DeleteEntry;
             DataEntryView.EntryGridView.Sorted += KzDataGridView_Sorted;
             DataEntryView.SelectedGridRowChanged += DataEntryView_SelectedGridRowChanged;
+            DataEntryView.NewEntry += Personnelview_NewEntry;
             ((PersonnelView) DataEntryView).FileAttachmentControl.FileAdded += FileAttachmentControl_FileAdded;
             ((PersonnelView) DataEntryView).FileAttachmentControl.FileRemoved += FileAttachmentControl_FileRemoved;
             ((PersonnelView) DataEntryView).AddPictureLinkClicked += Personnelview_AddPictureLinkClicked;
@@ -155,7 +156,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             ((PersonnelView)DataEntryView).GridViewBindingSource.CurrencyManager.AddNew();
             ((PersonnelView)DataEntryView).EntryMode = DataEntryMode.New;
             ((PersonnelView)DataEntryView).IsDirty = true;
-            ((PersonnelView)DataEntryView).PersonnelPicture = null;
+            ((PersonnelView)DataEntryView).PersonnelImage = null;
 
             ((PersonnelView)DataEntryView).FileAttachmentControl.RecordNumber = 0;
             ((PersonnelView)DataEntryView).FileAttachmentControl.RecordType = "Personnel";

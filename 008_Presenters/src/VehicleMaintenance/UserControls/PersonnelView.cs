@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using TelreRo.Common.Forms;
+
+namespace TelreRo.VehicleMaintenance.UserControls
+{
+    /// <summary>
+    /// The personnel page: the grid and the input controls edit PERSONNEL rows, with the person's picture
+    /// and file attachments.
+    /// </summary>
+    public partial class PersonnelView : DataEntryControlBase
+    {
+        public PersonnelView()
+        {
+            InitializeComponent();
+            this.EntryGridView.ColumnAdded += new DataGridViewColumnEventHandler(this.EntryGridView_ColumnAdded);
+        }
+
+        #region Events
+
+        public event EventHandler AddPictureLinkClicked;
+
+        public event EventHandler RemovePictureLinkClicked;
+
+        #endregion
+
+        #region Properties
+
+        public FileAttachmentControl FileAttachmentControl
+        {
+            get { return this.fileAttachmentControl; }
+        }
+
+        public Image PersonnelImage
+        {
+            set { this.pictureBoxPersonnel.Image = value; }
+        }
+
+        public DataEntryMode EntryMode
+        {
+            get { return this.Mode; }
+            set { this.Mode = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public override void BindInputControls()
+        {
+            BindControl(this.textBoxFirstName, "Text", this.GridViewBindingSource, "FIRSTNAME");
+            BindControl(this.textBoxLastName, "Text", this.GridViewBindingSource, "LASTNAME");
+            BindControl(this.textBoxPersonnelNumber, "Text", this.GridViewBindingSource, "PERSONNELNUMBER");
+            BindControl(this.comboBoxEmploymentStatus, "SelectedItem", this.GridViewBindingSource, "EMPLOYMENTSTATUS");
+            BindControl(this.textBoxDriversLicenseNumber, "Text", this.GridViewBindingSource, "DRIVERSLICENSENUMBER");
+            BindControl(this.textBoxOfficePhone, "Text", this.GridViewBindingSource, "OFFICEPHONE");
+            BindControl(this.textBoxMobilePhone, "Text", this.GridViewBindingSource, "MOBILEPHONE");
+            this.bindFlag(this.checkBoxDriver, "ISDRIVER");
+            this.bindFlag(this.checkBoxTechnician, "ISTECHNICIAN");
+        }
+
+        /// <summary>
+        /// Offers to save the current record when it has unsaved changes.
+        /// </summary>
+        public void CheckForUnsavedRecord()
+        {
+            if (this.IsDirty && MessageBoxYesNoQuestion.Show("The current record has been updated. Would you like to save the changes?", "Save Changes?") == DialogResult.Yes)
+            {
+                this.OnSaveEntry(this);
+            }
+        }
+
+        // The 0/1 columns show as check boxes.
+        private void bindFlag(CheckBox checkBox, string column)
+        {
+            BindControl(checkBox, "Checked", this.GridViewBindingSource, column);
+            checkBox.DataBindings["Checked"].Format += new ConvertEventHandler(this.flag_Format);
+            checkBox.DataBindings["Checked"].Parse += new ConvertEventHandler(this.flag_Parse);
+        }
+
+        #endregion
+
+        #region Event handlers
+
+        private void flag_Format(object sender, ConvertEventArgs e)
+        {
+            e.Value = e.Value != DBNull.Value && Convert.ToInt32(e.Value) == 1;
+        }
+
+        private void flag_Parse(object sender, ConvertEventArgs e)
+        {
+            e.Value = (short)((bool)e.Value ? 1 : 0);
+        }
+
+        private void EntryGridView_ColumnAdded(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (e.Column.DataPropertyName == "PICTURE") e.Column.Visible = false;
+        }
+
+        private void linkLabelAddPicture_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (this.AddPictureLinkClicked != null) this.AddPictureLinkClicked(this, EventArgs.Empty);
+        }
+
+        private void linkLabelRemovePicture_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (this.RemovePictureLinkClicked != null) this.RemovePictureLinkClicked(this, EventArgs.Empty);
+        }
+
+        #endregion
+    }
+}
