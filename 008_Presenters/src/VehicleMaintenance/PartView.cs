@@ -78,7 +78,7 @@ namespace TelreRo.VehicleMaintenance
         protected override void OnNewEntry(object sender)
         {
             ((PART)this.GridViewBindingSource.DataSource).SetColumnDefaults();
-            this.GridViewBindingSource.AddNew();
+            this.GridViewBindingSource.CurrencyManager.AddNew();
             base.OnNewEntry(sender);
         }
 

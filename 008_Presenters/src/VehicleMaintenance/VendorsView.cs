@@ -52,7 +52,7 @@ namespace TelreRo.VehicleMaintenance
 
         protected override void OnNewEntry(object sender)
         {
-            this.GridViewBindingSource.AddNew();
+            this.GridViewBindingSource.CurrencyManager.AddNew();
             base.OnNewEntry(sender);
         }
 

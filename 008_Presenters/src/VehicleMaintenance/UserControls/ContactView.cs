@@ -69,7 +69,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         protected override void OnNewEntry(object sender)
         {
-            this.inputBindingSource.AddNew();
+            this.inputBindingSource.CurrencyManager.AddNew();
             base.OnNewEntry(sender);
         }
 

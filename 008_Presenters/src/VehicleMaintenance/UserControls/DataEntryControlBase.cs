@@ -84,6 +84,9 @@ namespace TelreRo.VehicleMaintenance.UserControls
             {
                 this.bindingSourceGrid.DataMember = "DefaultView";
             }
+            // the grid makes its columns for the new table when its data source is set again
+            this.dataGridViewEntries.DataSource = null;
+            this.dataGridViewEntries.DataSource = this.bindingSourceGrid;
         }
 
         /// <summary>

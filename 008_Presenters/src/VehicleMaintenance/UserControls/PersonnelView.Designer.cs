@@ -10,14 +10,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.labelLastName = new System.Windows.Forms.Label();
             this.textBoxPersonnelNumber = new System.Windows.Forms.TextBox();
             this.labelPersonnelNumber = new System.Windows.Forms.Label();
-            this.comboBoxEmploymentStatus = new System.Windows.Forms.ComboBox();
-            this.labelEmploymentStatus = new System.Windows.Forms.Label();
             this.textBoxDriversLicenseNumber = new System.Windows.Forms.TextBox();
             this.labelDriversLicenseNumber = new System.Windows.Forms.Label();
             this.textBoxOfficePhone = new System.Windows.Forms.TextBox();
             this.labelOfficePhone = new System.Windows.Forms.Label();
             this.textBoxMobilePhone = new System.Windows.Forms.TextBox();
             this.labelMobilePhone = new System.Windows.Forms.Label();
+            this.checkBoxActive = new System.Windows.Forms.CheckBox();
             this.checkBoxDriver = new System.Windows.Forms.CheckBox();
             this.checkBoxTechnician = new System.Windows.Forms.CheckBox();
             this.pictureBoxPersonnel = new System.Windows.Forms.PictureBox();
@@ -72,44 +71,27 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxPersonnelNumber.Size = new System.Drawing.Size(200, 20);
             this.textBoxPersonnelNumber.TabIndex = 5;
             // 
-            // labelEmploymentStatus
-            // 
-            this.labelEmploymentStatus.Location = new System.Drawing.Point(8, 89);
-            this.labelEmploymentStatus.Name = "labelEmploymentStatus";
-            this.labelEmploymentStatus.Size = new System.Drawing.Size(95, 15);
-            this.labelEmploymentStatus.TabIndex = 6;
-            this.labelEmploymentStatus.Text = "Status:";
-            // 
-            // comboBoxEmploymentStatus
-            // 
-            this.comboBoxEmploymentStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxEmploymentStatus.Items.AddRange(new object[] { "Active", "Inactive" });
-            this.comboBoxEmploymentStatus.Location = new System.Drawing.Point(108, 86);
-            this.comboBoxEmploymentStatus.Name = "comboBoxEmploymentStatus";
-            this.comboBoxEmploymentStatus.Size = new System.Drawing.Size(200, 21);
-            this.comboBoxEmploymentStatus.TabIndex = 7;
-            // 
             // labelDriversLicenseNumber
             // 
-            this.labelDriversLicenseNumber.Location = new System.Drawing.Point(8, 115);
+            this.labelDriversLicenseNumber.Location = new System.Drawing.Point(8, 89);
             this.labelDriversLicenseNumber.Name = "labelDriversLicenseNumber";
             this.labelDriversLicenseNumber.Size = new System.Drawing.Size(95, 15);
-            this.labelDriversLicenseNumber.TabIndex = 8;
+            this.labelDriversLicenseNumber.TabIndex = 6;
             this.labelDriversLicenseNumber.Text = "Driver's licence:";
             // 
             // textBoxDriversLicenseNumber
             // 
-            this.textBoxDriversLicenseNumber.Location = new System.Drawing.Point(108, 112);
+            this.textBoxDriversLicenseNumber.Location = new System.Drawing.Point(108, 86);
             this.textBoxDriversLicenseNumber.Name = "textBoxDriversLicenseNumber";
             this.textBoxDriversLicenseNumber.Size = new System.Drawing.Size(200, 20);
-            this.textBoxDriversLicenseNumber.TabIndex = 9;
+            this.textBoxDriversLicenseNumber.TabIndex = 7;
             // 
             // labelOfficePhone
             // 
             this.labelOfficePhone.Location = new System.Drawing.Point(318, 11);
             this.labelOfficePhone.Name = "labelOfficePhone";
             this.labelOfficePhone.Size = new System.Drawing.Size(95, 15);
-            this.labelOfficePhone.TabIndex = 10;
+            this.labelOfficePhone.TabIndex = 8;
             this.labelOfficePhone.Text = "Office phone:";
             // 
             // textBoxOfficePhone
@@ -117,14 +99,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxOfficePhone.Location = new System.Drawing.Point(418, 8);
             this.textBoxOfficePhone.Name = "textBoxOfficePhone";
             this.textBoxOfficePhone.Size = new System.Drawing.Size(200, 20);
-            this.textBoxOfficePhone.TabIndex = 11;
+            this.textBoxOfficePhone.TabIndex = 9;
             // 
             // labelMobilePhone
             // 
             this.labelMobilePhone.Location = new System.Drawing.Point(318, 37);
             this.labelMobilePhone.Name = "labelMobilePhone";
             this.labelMobilePhone.Size = new System.Drawing.Size(95, 15);
-            this.labelMobilePhone.TabIndex = 12;
+            this.labelMobilePhone.TabIndex = 10;
             this.labelMobilePhone.Text = "Mobile phone:";
             // 
             // textBoxMobilePhone
@@ -132,23 +114,31 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxMobilePhone.Location = new System.Drawing.Point(418, 34);
             this.textBoxMobilePhone.Name = "textBoxMobilePhone";
             this.textBoxMobilePhone.Size = new System.Drawing.Size(200, 20);
-            this.textBoxMobilePhone.TabIndex = 13;
+            this.textBoxMobilePhone.TabIndex = 11;
+            // 
+            // checkBoxActive
+            // 
+            this.checkBoxActive.Text = "Active";
+            this.checkBoxActive.Location = new System.Drawing.Point(418, 60);
+            this.checkBoxActive.Name = "checkBoxActive";
+            this.checkBoxActive.Size = new System.Drawing.Size(200, 20);
+            this.checkBoxActive.TabIndex = 12;
             // 
             // checkBoxDriver
             // 
             this.checkBoxDriver.Text = "Driver";
-            this.checkBoxDriver.Location = new System.Drawing.Point(418, 60);
+            this.checkBoxDriver.Location = new System.Drawing.Point(418, 86);
             this.checkBoxDriver.Name = "checkBoxDriver";
             this.checkBoxDriver.Size = new System.Drawing.Size(200, 20);
-            this.checkBoxDriver.TabIndex = 14;
+            this.checkBoxDriver.TabIndex = 13;
             // 
             // checkBoxTechnician
             // 
             this.checkBoxTechnician.Text = "Technician";
-            this.checkBoxTechnician.Location = new System.Drawing.Point(418, 86);
+            this.checkBoxTechnician.Location = new System.Drawing.Point(418, 112);
             this.checkBoxTechnician.Name = "checkBoxTechnician";
             this.checkBoxTechnician.Size = new System.Drawing.Size(200, 20);
-            this.checkBoxTechnician.TabIndex = 15;
+            this.checkBoxTechnician.TabIndex = 14;
             // 
             // pictureBoxPersonnel
             // 
@@ -157,7 +147,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.pictureBoxPersonnel.Location = new System.Drawing.Point(8, 138);
             this.pictureBoxPersonnel.Name = "pictureBoxPersonnel";
             this.pictureBoxPersonnel.Size = new System.Drawing.Size(120, 90);
-            this.pictureBoxPersonnel.TabIndex = 16;
+            this.pictureBoxPersonnel.TabIndex = 15;
             // 
             // linkLabelAddPicture
             // 
@@ -166,7 +156,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.linkLabelAddPicture.Location = new System.Drawing.Point(134, 138);
             this.linkLabelAddPicture.Name = "linkLabelAddPicture";
             this.linkLabelAddPicture.Size = new System.Drawing.Size(100, 15);
-            this.linkLabelAddPicture.TabIndex = 17;
+            this.linkLabelAddPicture.TabIndex = 16;
             // 
             // linkLabelRemovePicture
             // 
@@ -175,14 +165,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.linkLabelRemovePicture.Location = new System.Drawing.Point(134, 160);
             this.linkLabelRemovePicture.Name = "linkLabelRemovePicture";
             this.linkLabelRemovePicture.Size = new System.Drawing.Size(100, 15);
-            this.linkLabelRemovePicture.TabIndex = 18;
+            this.linkLabelRemovePicture.TabIndex = 17;
             // 
             // fileAttachmentControl
             // 
             this.fileAttachmentControl.Location = new System.Drawing.Point(318, 138);
             this.fileAttachmentControl.Name = "fileAttachmentControl";
             this.fileAttachmentControl.Size = new System.Drawing.Size(245, 115);
-            this.fileAttachmentControl.TabIndex = 19;
+            this.fileAttachmentControl.TabIndex = 18;
             // 
             // panelInput
             // 
@@ -192,14 +182,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.panelInput.Controls.Add(this.textBoxLastName);
             this.panelInput.Controls.Add(this.labelPersonnelNumber);
             this.panelInput.Controls.Add(this.textBoxPersonnelNumber);
-            this.panelInput.Controls.Add(this.labelEmploymentStatus);
-            this.panelInput.Controls.Add(this.comboBoxEmploymentStatus);
             this.panelInput.Controls.Add(this.labelDriversLicenseNumber);
             this.panelInput.Controls.Add(this.textBoxDriversLicenseNumber);
             this.panelInput.Controls.Add(this.labelOfficePhone);
             this.panelInput.Controls.Add(this.textBoxOfficePhone);
             this.panelInput.Controls.Add(this.labelMobilePhone);
             this.panelInput.Controls.Add(this.textBoxMobilePhone);
+            this.panelInput.Controls.Add(this.checkBoxActive);
             this.panelInput.Controls.Add(this.checkBoxDriver);
             this.panelInput.Controls.Add(this.checkBoxTechnician);
             this.panelInput.Controls.Add(this.pictureBoxPersonnel);
@@ -223,14 +212,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
         private System.Windows.Forms.TextBox textBoxLastName;
         private System.Windows.Forms.Label labelPersonnelNumber;
         private System.Windows.Forms.TextBox textBoxPersonnelNumber;
-        private System.Windows.Forms.Label labelEmploymentStatus;
-        private System.Windows.Forms.ComboBox comboBoxEmploymentStatus;
         private System.Windows.Forms.Label labelDriversLicenseNumber;
         private System.Windows.Forms.TextBox textBoxDriversLicenseNumber;
         private System.Windows.Forms.Label labelOfficePhone;
         private System.Windows.Forms.TextBox textBoxOfficePhone;
         private System.Windows.Forms.Label labelMobilePhone;
         private System.Windows.Forms.TextBox textBoxMobilePhone;
+        private System.Windows.Forms.CheckBox checkBoxActive;
         private System.Windows.Forms.CheckBox checkBoxDriver;
         private System.Windows.Forms.CheckBox checkBoxTechnician;
         private System.Windows.Forms.PictureBox pictureBoxPersonnel;

@@ -53,12 +53,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
             BindControl(this.textBoxFirstName, "Text", this.GridViewBindingSource, "FIRSTNAME");
             BindControl(this.textBoxLastName, "Text", this.GridViewBindingSource, "LASTNAME");
             BindControl(this.textBoxPersonnelNumber, "Text", this.GridViewBindingSource, "PERSONNELNUMBER");
-            BindControl(this.comboBoxEmploymentStatus, "SelectedItem", this.GridViewBindingSource, "EMPLOYMENTSTATUS");
             BindControl(this.textBoxDriversLicenseNumber, "Text", this.GridViewBindingSource, "DRIVERSLICENSENUMBER");
             BindControl(this.textBoxOfficePhone, "Text", this.GridViewBindingSource, "OFFICEPHONE");
             BindControl(this.textBoxMobilePhone, "Text", this.GridViewBindingSource, "MOBILEPHONE");
-            this.bindFlag(this.checkBoxDriver, "ISDRIVER");
-            this.bindFlag(this.checkBoxTechnician, "ISTECHNICIAN");
+            this.bindFlag(this.checkBoxActive, "EMPLOYMENTSTATUS", "Active", "Inactive");
+            this.bindFlag(this.checkBoxDriver, "ISDRIVER", (short)1, (short)0);
+            this.bindFlag(this.checkBoxTechnician, "ISTECHNICIAN", (short)1, (short)0);
         }
 
         /// <summary>
@@ -72,27 +72,19 @@ namespace TelreRo.VehicleMaintenance.UserControls
             }
         }
 
-        // The 0/1 columns show as check boxes.
-        private void bindFlag(CheckBox checkBox, string column)
+        // A column of two values shows as a check box.
+        private void bindFlag(CheckBox checkBox, string column, object checkedValue, object uncheckedValue)
         {
-            BindControl(checkBox, "Checked", this.GridViewBindingSource, column);
-            checkBox.DataBindings["Checked"].Format += new ConvertEventHandler(this.flag_Format);
-            checkBox.DataBindings["Checked"].Parse += new ConvertEventHandler(this.flag_Parse);
+            Binding binding = new Binding("Checked", this.GridViewBindingSource, column, true, DataSourceUpdateMode.OnPropertyChanged);
+            binding.Format += delegate(object sender, ConvertEventArgs e) { e.Value = checkedValue.Equals(e.Value); };
+            binding.Parse += delegate(object sender, ConvertEventArgs e) { e.Value = (bool)e.Value ? checkedValue : uncheckedValue; };
+            checkBox.DataBindings.Clear();
+            checkBox.DataBindings.Add(binding);
         }
 
         #endregion
 
         #region Event handlers
-
-        private void flag_Format(object sender, ConvertEventArgs e)
-        {
-            e.Value = e.Value != DBNull.Value && Convert.ToInt32(e.Value) == 1;
-        }
-
-        private void flag_Parse(object sender, ConvertEventArgs e)
-        {
-            e.Value = (short)((bool)e.Value ? 1 : 0);
-        }
 
         private void EntryGridView_ColumnAdded(object sender, DataGridViewColumnEventArgs e)
         {
