@@ -548,7 +548,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             ViewManager.VehicleView.CurrentOdometer = 0;
             ViewManager.VehicleView.VehicleNumber = string.Empty;
             ViewManager.VehicleView.TireSize = string.Empty;
-            ViewManager.VehicleView.VehiclePicture = null;
+            ViewManager.VehicleView.VehicleImage = null;
 
             ViewManager.VehicleView.EnableDataEntry = true;
             ViewManager.VehicleView.EnableSave = true;

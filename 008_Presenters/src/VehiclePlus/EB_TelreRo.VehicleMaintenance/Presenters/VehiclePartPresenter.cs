@@ -33,6 +33,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
 
             VEHICLEPART.PartLinkedToVehicle += VEHICLEPART_PartLinkedToVehicle;
             VEHICLEPART.PartUnlinkedFromVehicle += VEHICLEPART_PartUnlinkedFromVehicle;
+            Vehicle.VehicleRemoved += Vehicle_VehicleRemoved;
 
             if( TelreRo.VehicleMaintenance.BusinessLogic.Vehicle.SelectedVehicle == null )
             {
@@ -45,7 +46,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
 
         private void bindVendorComboBox()
         {
-            int saveSelectedIndex = ViewManager.VehicleView.VehiclePartView.Vendor_Id;
+            int saveSelectedIndex = ViewManager.VehicleView.VehiclePartView.VendorID;
             VENDOR vendor = new VENDOR();
             vendor.LoadAll();
             DataRow newRow = vendor.DefaultView.Table.NewRow();
@@ -54,7 +55,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             vendor.DefaultView.Table.Rows.Add(newRow);
             vendor.Sort = "COMPANYNAME ASC";
             ViewManager.VehicleView.VehiclePartView.VendorDataSource = vendor;
-            ViewManager.VehicleView.VehiclePartView.Vendor_Id = saveSelectedIndex;
+            ViewManager.VehicleView.VehiclePartView.VendorID = saveSelectedIndex;
         }
 
         private void bindPartComboBox()

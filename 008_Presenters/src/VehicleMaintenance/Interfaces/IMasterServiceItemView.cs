@@ -1,0 +1,6 @@
+namespace TelreRo.VehicleMaintenance.Interfaces
+{
+    public interface IMasterServiceItemView
+    {
+    }
+}
