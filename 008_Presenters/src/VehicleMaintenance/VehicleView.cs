@@ -427,35 +427,35 @@ namespace TelreRo.VehicleMaintenance
 
         public PickListItem SelectedDepartment
         {
-            get { return new PickListItem(selectedId(comboBoxDepartment), comboBoxDepartment.Text); }
-            set { selectId(comboBoxDepartment, value == null ? -1 : value.PickListValueID); }
+            get { return new PickListItem(DataComboBox.SelectedId(comboBoxDepartment), comboBoxDepartment.Text); }
+            set { DataComboBox.SelectId(comboBoxDepartment, value == null ? -1 : value.PickListValueID); }
         }
 
         public PickListItem SelectedVehicleType
         {
-            get { return new PickListItem(selectedId(comboBoxVehicleType), comboBoxVehicleType.Text); }
-            set { selectId(comboBoxVehicleType, value == null ? -1 : value.PickListValueID); }
+            get { return new PickListItem(DataComboBox.SelectedId(comboBoxVehicleType), comboBoxVehicleType.Text); }
+            set { DataComboBox.SelectId(comboBoxVehicleType, value == null ? -1 : value.PickListValueID); }
         }
 
         public PersonItem SelectedPersonItem
         {
-            get { return new PersonItem(selectedId(comboBoxDriver), comboBoxDriver.Text); }
-            set { selectId(comboBoxDriver, value == null ? -1 : value.PersonnelID); }
+            get { return new PersonItem(DataComboBox.SelectedId(comboBoxDriver), comboBoxDriver.Text); }
+            set { DataComboBox.SelectId(comboBoxDriver, value == null ? -1 : value.PersonnelID); }
         }
 
         public void LoadDepartmentCombo(PickListValues departments)
         {
-            bindCombo(comboBoxDepartment, departments.DefaultView, "DisplayText", "PickListValueID");
+            DataComboBox.Bind(comboBoxDepartment, departments.DefaultView, "DisplayText", "PickListValueID");
         }
 
         public void LoadVehicleTypeCombo(PickListValues vehicleTypes)
         {
-            bindCombo(comboBoxVehicleType, vehicleTypes.DefaultView, "DisplayText", "PickListValueID");
+            DataComboBox.Bind(comboBoxVehicleType, vehicleTypes.DefaultView, "DisplayText", "PickListValueID");
         }
 
         public void LoadPersonnelCombo(PERSONNELVIEW personnel)
         {
-            bindCombo(comboBoxDriver, personnel.DefaultView, "DISPLAYNAME", "PERSONNELID");
+            DataComboBox.Bind(comboBoxDriver, personnel.DefaultView, "DISPLAYNAME", "PERSONNELID");
         }
 
         /// <summary>
@@ -469,38 +469,6 @@ namespace TelreRo.VehicleMaintenance
                 comboBoxOdometerUnit.Items.Add(unit.Description);
             }
             comboBoxOdometerUnit.SelectedItem = UnitOfMeasure.DefaultOdometerUnit.Description;
-        }
-
-        private static void bindCombo(ComboBox combo, DataView source, string displayMember, string valueMember)
-        {
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = source;
-        }
-
-        private static int selectedId(ComboBox combo)
-        {
-            DataRowView row = combo.SelectedItem as DataRowView;
-            if (row == null || row[combo.ValueMember] == DBNull.Value)
-            {
-                return -1;
-            }
-            return Convert.ToInt32(row[combo.ValueMember], CultureInfo.InvariantCulture);
-        }
-
-        private static void selectId(ComboBox combo, int id)
-        {
-            for (int index = 0; index < combo.Items.Count; index++)
-            {
-                object value = ((DataRowView)combo.Items[index])[combo.ValueMember];
-                if (value == DBNull.Value ? id == -1 : Convert.ToInt32(value, CultureInfo.InvariantCulture) == id)
-                {
-                    combo.SelectedIndex = index;
-                    return;
-                }
-            }
-            combo.SelectedIndex = -1;
         }
 
         private void field_Changed(object sender, EventArgs e)
