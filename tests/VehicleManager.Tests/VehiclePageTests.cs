@@ -29,12 +29,23 @@ namespace VehicleManager.Tests
 
 		private static T find<T>(string name) where T : Control
 		{
-			return (T)mainView.Controls.Find(name, true).Single();
+			return find<T>(mainView, name);
 		}
 
+		private static T find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true).Single();
+		}
+
+		// the vehicle's buttons are on the details tab, the parts tab has buttons of the same names
 		private static void click(string name)
 		{
-			find<Button>(name).PerformClick();
+			click(find<TabPage>("tabPageDetails"), name);
+		}
+
+		private static void click(Control parent, string name)
+		{
+			find<Button>(parent, name).PerformClick();
 			Application.DoEvents();
 		}
 
@@ -136,14 +147,14 @@ namespace VehicleManager.Tests
 		public void APartWithANewVendorIsLinkedToTheVehicleAndUnlinked()
 		{
 			addVehicle("V1", "Ford", "Focus", "2015");
-			int vehicleId = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
 			showPage("tabControlVehicle", "tabPageParts");
-			click("buttonNewEntry");
-			find<ComboBox>("comboBoxPart").Text = "Oil filter";
-			find<ComboBox>("comboBoxVendor").Text = "Filters Ltd";
-			click("buttonLinkPart");
+			Control parts = ViewManager.VehicleView.VehiclePartView;
+			click(parts, "buttonNew");
+			find<ComboBox>(parts, "comboBoxPart").Text = "Oil filter";
+			find<ComboBox>(parts, "comboBoxVendor").Text = "Filters Ltd";
+			click(parts, "buttonSave");
 
-			DataGridView grid = find<DataGridView>("dataGridViewParts");
+			DataGridView grid = find<DataGridView>(parts, "dataGridViewEntries");
 			Assert.Equal(1, grid.Rows.Count);
 			DataRowView linked = (DataRowView)grid.Rows[0].DataBoundItem;
 			Assert.Equal("Oil filter", linked["PARTNAME"]);
@@ -153,7 +164,7 @@ namespace VehicleManager.Tests
 			Assert.Equal(1, vendor.RowCount);
 
 			grid.Rows[0].Selected = true;
-			click("buttonDeleteEntry");
+			click(parts, "buttonDelete");
 			Assert.Equal(0, grid.Rows.Count);
 			VEHICLEPART links = new VEHICLEPART();
 			links.LoadAll();
