@@ -482,6 +482,10 @@ namespace TelreRo.VehicleMaintenance
         private void comboBoxOdometerUnit_SelectedIndexChanged(object sender, EventArgs e)
         {
             field_Changed(sender, e);
+            if (comboBoxOdometerUnit.SelectedIndex < 0)
+            {
+                return;
+            }
             UnitOfMeasure.DefaultOdometerUnit = new UnitOfMeasure("Odometer", comboBoxOdometerUnit.Text);
             raise(SelectedOdometerUnitChanged, this);
         }
