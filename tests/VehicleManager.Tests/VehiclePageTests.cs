@@ -10,14 +10,15 @@ using Xunit;
 namespace VehicleManager.Tests
 {
 	// The vehicles page, its parts tab and the options page, driven through their controls as MainView joins them.
-	public class VehiclePageTests
+	public class VehiclePageTests : IDisposable
 	{
 		// Presenters hook static model events and are never unhooked, so one window serves every test.
 		private static MainView mainView;
 
+		private readonly TestDatabase database = new TestDatabase();
+
 		public VehiclePageTests()
 		{
-			TestDatabase.CreateFresh();
 			DatabaseSecurity.Mode = SecurityMode.Modify;
 			if (mainView == null)
 			{
@@ -25,6 +26,12 @@ namespace VehicleManager.Tests
 				mainView.Show();
 			}
 			ViewManager.VehicleView.LoadAllVehicles();
+			showPage("tabControlPages", "tabPageVehicles");
+		}
+
+		public void Dispose()
+		{
+			database.Dispose();
 		}
 
 		private static T find<T>(string name) where T : Control
@@ -105,7 +112,7 @@ namespace VehicleManager.Tests
 		public void TwoVehiclesAreAddedAndOneEditedWithTheListAndSelectionFollowing()
 		{
 			addVehicle("V1", "Ford", "Focus", "2015");
-			Assert.Equal(1, vehicleList.Items.Count);
+			Assert.Single(vehicleList.Items);
 			int fordId = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
 
 			addVehicle("V2", "Toyota", "Corolla", "2018");
@@ -155,7 +162,7 @@ namespace VehicleManager.Tests
 			click(parts, "buttonSave");
 
 			DataGridView grid = find<DataGridView>(parts, "dataGridViewEntries");
-			Assert.Equal(1, grid.Rows.Count);
+			Assert.Single(grid.Rows);
 			DataRowView linked = (DataRowView)grid.Rows[0].DataBoundItem;
 			Assert.Equal("Oil filter", linked["PARTNAME"]);
 			Assert.Equal("Filters Ltd", linked["VENDORNAME"]);
@@ -165,7 +172,7 @@ namespace VehicleManager.Tests
 
 			grid.Rows[0].Selected = true;
 			click(parts, "buttonDelete");
-			Assert.Equal(0, grid.Rows.Count);
+			Assert.Empty(grid.Rows);
 			VEHICLEPART links = new VEHICLEPART();
 			links.LoadAll();
 			Assert.Equal(0, links.RowCount);

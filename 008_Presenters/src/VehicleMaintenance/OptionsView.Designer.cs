@@ -29,14 +29,14 @@ namespace TelreRo.VehicleMaintenance
             // 
             // groupBoxUnits
             // 
-            this.groupBoxUnits.Controls.Add(this.comboBoxCurrency);
-            this.groupBoxUnits.Controls.Add(this.labelCurrency);
-            this.groupBoxUnits.Controls.Add(this.comboBoxEfficiency);
-            this.groupBoxUnits.Controls.Add(this.labelEfficiency);
-            this.groupBoxUnits.Controls.Add(this.comboBoxVolume);
-            this.groupBoxUnits.Controls.Add(this.labelVolume);
-            this.groupBoxUnits.Controls.Add(this.comboBoxOdometer);
             this.groupBoxUnits.Controls.Add(this.labelOdometer);
+            this.groupBoxUnits.Controls.Add(this.comboBoxOdometer);
+            this.groupBoxUnits.Controls.Add(this.labelVolume);
+            this.groupBoxUnits.Controls.Add(this.comboBoxVolume);
+            this.groupBoxUnits.Controls.Add(this.labelEfficiency);
+            this.groupBoxUnits.Controls.Add(this.comboBoxEfficiency);
+            this.groupBoxUnits.Controls.Add(this.labelCurrency);
+            this.groupBoxUnits.Controls.Add(this.comboBoxCurrency);
             this.groupBoxUnits.Location = new System.Drawing.Point(12, 12);
             this.groupBoxUnits.Size = new System.Drawing.Size(360, 150);
             this.groupBoxUnits.TabIndex = 0;

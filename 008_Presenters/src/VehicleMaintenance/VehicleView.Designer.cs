@@ -121,12 +121,12 @@ namespace TelreRo.VehicleMaintenance
             // 
             // tabPageDetails
             // 
-            this.tabPageDetails.Controls.Add(this.buttonSetInactive);
-            this.tabPageDetails.Controls.Add(this.buttonSetActive);
-            this.tabPageDetails.Controls.Add(this.buttonDelete);
-            this.tabPageDetails.Controls.Add(this.buttonSave);
-            this.tabPageDetails.Controls.Add(this.buttonNew);
             this.tabPageDetails.Controls.Add(this.panelDataEntry);
+            this.tabPageDetails.Controls.Add(this.buttonNew);
+            this.tabPageDetails.Controls.Add(this.buttonSave);
+            this.tabPageDetails.Controls.Add(this.buttonDelete);
+            this.tabPageDetails.Controls.Add(this.buttonSetActive);
+            this.tabPageDetails.Controls.Add(this.buttonSetInactive);
             this.tabPageDetails.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageDetails.Text = "Details";
             this.tabPageDetails.UseVisualStyleBackColor = true;
@@ -134,54 +134,54 @@ namespace TelreRo.VehicleMaintenance
             // 
             // panelDataEntry
             // 
-            this.panelDataEntry.Controls.Add(this.labelSelectedVehicle);
-            this.panelDataEntry.Controls.Add(this.labelStatusValue);
-            this.panelDataEntry.Controls.Add(this.labelStatus);
-            this.panelDataEntry.Controls.Add(this.buttonRemovePicture);
-            this.panelDataEntry.Controls.Add(this.buttonAddPicture);
-            this.panelDataEntry.Controls.Add(this.labelPicture);
-            this.panelDataEntry.Controls.Add(this.pictureBoxVehicle);
-            this.panelDataEntry.Controls.Add(this.textBoxNotes);
-            this.panelDataEntry.Controls.Add(this.labelNotes);
-            this.panelDataEntry.Controls.Add(this.comboBoxDriver);
-            this.panelDataEntry.Controls.Add(this.labelDriver);
-            this.panelDataEntry.Controls.Add(this.comboBoxVehicleType);
-            this.panelDataEntry.Controls.Add(this.labelVehicleType);
-            this.panelDataEntry.Controls.Add(this.comboBoxDepartment);
-            this.panelDataEntry.Controls.Add(this.labelDepartment);
-            this.panelDataEntry.Controls.Add(this.dateTimePickerInsuranceDueDate);
-            this.panelDataEntry.Controls.Add(this.labelInsuranceDueDate);
-            this.panelDataEntry.Controls.Add(this.textBoxInsurancePremium);
-            this.panelDataEntry.Controls.Add(this.labelInsurancePremium);
-            this.panelDataEntry.Controls.Add(this.textBoxInsuranceAccount);
-            this.panelDataEntry.Controls.Add(this.labelInsuranceAccount);
-            this.panelDataEntry.Controls.Add(this.textBoxInsuranceCompany);
-            this.panelDataEntry.Controls.Add(this.labelInsuranceCompany);
-            this.panelDataEntry.Controls.Add(this.comboBoxOdometerUnit);
-            this.panelDataEntry.Controls.Add(this.textBoxOdometer);
-            this.panelDataEntry.Controls.Add(this.labelOdometer);
-            this.panelDataEntry.Controls.Add(this.textBoxTransmission);
-            this.panelDataEntry.Controls.Add(this.labelTransmission);
-            this.panelDataEntry.Controls.Add(this.textBoxEngine);
-            this.panelDataEntry.Controls.Add(this.labelEngine);
-            this.panelDataEntry.Controls.Add(this.textBoxTireSize);
-            this.panelDataEntry.Controls.Add(this.labelTireSize);
-            this.panelDataEntry.Controls.Add(this.textBoxExteriorColor);
-            this.panelDataEntry.Controls.Add(this.labelExteriorColor);
-            this.panelDataEntry.Controls.Add(this.dateTimePickerLicenseRenewal);
-            this.panelDataEntry.Controls.Add(this.labelLicenseRenewal);
-            this.panelDataEntry.Controls.Add(this.textBoxLicenseNumber);
-            this.panelDataEntry.Controls.Add(this.labelLicenseNumber);
-            this.panelDataEntry.Controls.Add(this.textBoxModelYear);
-            this.panelDataEntry.Controls.Add(this.labelModelYear);
-            this.panelDataEntry.Controls.Add(this.textBoxModel);
-            this.panelDataEntry.Controls.Add(this.labelModel);
-            this.panelDataEntry.Controls.Add(this.textBoxMake);
-            this.panelDataEntry.Controls.Add(this.labelMake);
-            this.panelDataEntry.Controls.Add(this.textBoxVin);
-            this.panelDataEntry.Controls.Add(this.labelVin);
-            this.panelDataEntry.Controls.Add(this.textBoxVehicleNumber);
             this.panelDataEntry.Controls.Add(this.labelVehicleNumber);
+            this.panelDataEntry.Controls.Add(this.textBoxVehicleNumber);
+            this.panelDataEntry.Controls.Add(this.labelVin);
+            this.panelDataEntry.Controls.Add(this.textBoxVin);
+            this.panelDataEntry.Controls.Add(this.labelMake);
+            this.panelDataEntry.Controls.Add(this.textBoxMake);
+            this.panelDataEntry.Controls.Add(this.labelModel);
+            this.panelDataEntry.Controls.Add(this.textBoxModel);
+            this.panelDataEntry.Controls.Add(this.labelModelYear);
+            this.panelDataEntry.Controls.Add(this.textBoxModelYear);
+            this.panelDataEntry.Controls.Add(this.labelLicenseNumber);
+            this.panelDataEntry.Controls.Add(this.textBoxLicenseNumber);
+            this.panelDataEntry.Controls.Add(this.labelLicenseRenewal);
+            this.panelDataEntry.Controls.Add(this.dateTimePickerLicenseRenewal);
+            this.panelDataEntry.Controls.Add(this.labelExteriorColor);
+            this.panelDataEntry.Controls.Add(this.textBoxExteriorColor);
+            this.panelDataEntry.Controls.Add(this.labelTireSize);
+            this.panelDataEntry.Controls.Add(this.textBoxTireSize);
+            this.panelDataEntry.Controls.Add(this.labelEngine);
+            this.panelDataEntry.Controls.Add(this.textBoxEngine);
+            this.panelDataEntry.Controls.Add(this.labelTransmission);
+            this.panelDataEntry.Controls.Add(this.textBoxTransmission);
+            this.panelDataEntry.Controls.Add(this.labelOdometer);
+            this.panelDataEntry.Controls.Add(this.textBoxOdometer);
+            this.panelDataEntry.Controls.Add(this.comboBoxOdometerUnit);
+            this.panelDataEntry.Controls.Add(this.labelInsuranceCompany);
+            this.panelDataEntry.Controls.Add(this.textBoxInsuranceCompany);
+            this.panelDataEntry.Controls.Add(this.labelInsuranceAccount);
+            this.panelDataEntry.Controls.Add(this.textBoxInsuranceAccount);
+            this.panelDataEntry.Controls.Add(this.labelInsurancePremium);
+            this.panelDataEntry.Controls.Add(this.textBoxInsurancePremium);
+            this.panelDataEntry.Controls.Add(this.labelInsuranceDueDate);
+            this.panelDataEntry.Controls.Add(this.dateTimePickerInsuranceDueDate);
+            this.panelDataEntry.Controls.Add(this.labelDepartment);
+            this.panelDataEntry.Controls.Add(this.comboBoxDepartment);
+            this.panelDataEntry.Controls.Add(this.labelVehicleType);
+            this.panelDataEntry.Controls.Add(this.comboBoxVehicleType);
+            this.panelDataEntry.Controls.Add(this.labelDriver);
+            this.panelDataEntry.Controls.Add(this.comboBoxDriver);
+            this.panelDataEntry.Controls.Add(this.labelNotes);
+            this.panelDataEntry.Controls.Add(this.textBoxNotes);
+            this.panelDataEntry.Controls.Add(this.pictureBoxVehicle);
+            this.panelDataEntry.Controls.Add(this.labelPicture);
+            this.panelDataEntry.Controls.Add(this.buttonAddPicture);
+            this.panelDataEntry.Controls.Add(this.buttonRemovePicture);
+            this.panelDataEntry.Controls.Add(this.labelStatus);
+            this.panelDataEntry.Controls.Add(this.labelStatusValue);
+            this.panelDataEntry.Controls.Add(this.labelSelectedVehicle);
             this.panelDataEntry.Location = new System.Drawing.Point(0, 0);
             this.panelDataEntry.Size = new System.Drawing.Size(540, 420);
             this.panelDataEntry.TabIndex = 0;
@@ -659,8 +659,8 @@ namespace TelreRo.VehicleMaintenance
             // 
             // panelList
             // 
-            this.panelList.Controls.Add(this.checkBoxActiveOnly);
             this.panelList.Controls.Add(this.listViewVehicles);
+            this.panelList.Controls.Add(this.checkBoxActiveOnly);
             this.panelList.Dock = System.Windows.Forms.DockStyle.Left;
             this.panelList.Size = new System.Drawing.Size(250, 550);
             this.panelList.TabIndex = 0;
@@ -713,8 +713,8 @@ namespace TelreRo.VehicleMaintenance
             // 
             // VehicleView
             // 
-            this.Controls.Add(this.panelList);
             this.Controls.Add(this.tabControlVehicle);
+            this.Controls.Add(this.panelList);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Size = new System.Drawing.Size(800, 550);

@@ -98,7 +98,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
         {
             VEHICLE vehicle = (VEHICLE)sender;
             bool isDirty = ViewManager.VehicleView.IsDirty;
-            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vehicle.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle != null && ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vehicle.VEHICLEID)
             {
                 ViewManager.VehicleView.CurrentOdometer = vehicle.ODOMETERREADING;
                 ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING = vehicle.ODOMETERREADING;
