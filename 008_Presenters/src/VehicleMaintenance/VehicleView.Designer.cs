@@ -685,22 +685,22 @@ namespace TelreRo.VehicleMaintenance
             // columnHeaderNumber
             // 
             this.columnHeaderNumber.Text = "No.";
-            this.columnHeaderNumber.Width = 50;
+            this.columnHeaderNumber.Width = 40;
             // 
             // columnHeaderVehicle
             // 
             this.columnHeaderVehicle.Text = "Vehicle";
-            this.columnHeaderVehicle.Width = 100;
+            this.columnHeaderVehicle.Width = 115;
             // 
             // columnHeaderStatus
             // 
             this.columnHeaderStatus.Text = "Status";
-            this.columnHeaderStatus.Width = 50;
+            this.columnHeaderStatus.Width = 45;
             // 
             // columnHeaderService
             // 
             this.columnHeaderService.Text = "Service";
-            this.columnHeaderService.Width = 65;
+            this.columnHeaderService.Width = 45;
             // 
             // checkBoxActiveOnly
             // 
