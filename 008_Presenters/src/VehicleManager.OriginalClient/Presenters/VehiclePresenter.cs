@@ -98,7 +98,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
         {
             VEHICLE vehicle = (VEHICLE)sender;
             bool isDirty = ViewManager.VehicleView.IsDirty;
-            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vehicle.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle != null && ViewManager.VehicleView.SelectedVehicle.VEHICLEID == vehicle.VEHICLEID)
             {
                 ViewManager.VehicleView.CurrentOdometer = vehicle.ODOMETERREADING;
                 ViewManager.VehicleView.SelectedVehicle.ODOMETERREADING = vehicle.ODOMETERREADING;
@@ -548,7 +548,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             ViewManager.VehicleView.CurrentOdometer = 0;
             ViewManager.VehicleView.VehicleNumber = string.Empty;
             ViewManager.VehicleView.TireSize = string.Empty;
-            ViewManager.VehicleView.VehiclePicture = null;
+            ViewManager.VehicleView.VehicleImage = null;
 
             ViewManager.VehicleView.EnableDataEntry = true;
             ViewManager.VehicleView.EnableSave = true;
