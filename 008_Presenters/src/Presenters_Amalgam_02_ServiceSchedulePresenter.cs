@@ -486,7 +486,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
             if (ViewManager.VehicleView.HasVehiclesLoaded == false)
             {
                 ViewManager.VehicleView.ServiceScheduleView.DataEntryView.ClearListViewEntries();
-                ViewManager.VehicleView.ServiceHistoryView.DataEntryView.UpdateRecordCount();
+                ViewManager.VehicleView.ServiceScheduleView.DataEntryView.UpdateRecordCount();
             }
         }
 

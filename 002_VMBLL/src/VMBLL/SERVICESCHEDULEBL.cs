@@ -47,10 +47,14 @@ namespace TelreRo.VehicleManager.BLL
         sl.COMPLETIONODOMETERREADING = completionOdometer;
         sl.ODOMETERREADING = completionOdometer;
         sl.NOTES = serviceNotes;
+        this.NEXTDUEDATE = IncrementDate(completionDate, this.CALENDARFREQUENCY);
+        this.NEXTDUEODOMETER = (long)completionOdometer + this.ODOMETERFREQUENCY;
+        this.NEXTREMINDERDATE = DecrementDate(this.NEXTDUEDATE, this.CALENDARREMINDERFREQUENCY);
+        this.NEXTREMINDERODOMETER = this.NEXTDUEODOMETER - this.ODOMETERREMINDERFREQUENCY;
       }
       while (this.MoveNext());
-      sl.Save();
       this.Save();
+      sl.Save();
     }
 
     public static string GetCalendarUnitFromCalendarFrequencyString(string frequency)

@@ -1,0 +1,108 @@
+using System;
+
+using TelreRo.VehicleMaintenance.BusinessLogic;
+using TelreRo.VehicleMaintenance.Interfaces;
+
+namespace TelreRo.VehicleMaintenance.UserControls
+{
+    /// <summary>
+    /// The service templates page: the template chosen in the box, its items, and the calendar and odometer
+    /// frequencies and reminders of the selected item.
+    /// </summary>
+    public partial class ServiceTemplatesView : ListDataEntryControl, IServiceTemplateView
+    {
+        public ServiceTemplatesView()
+        {
+            InitializeComponent();
+        }
+
+        #region Properties
+
+        public ServiceTemplateCollection ServiceTemplates
+        {
+            get { return ApplicationModel.CurrentServiceTemplates; }
+        }
+
+        public string FrequencyTime
+        {
+            get { return this.comboBoxFrequencyTime.Text; }
+            set { this.comboBoxFrequencyTime.Text = value; }
+        }
+
+        public string FrequencyOdometer
+        {
+            get { return this.textBoxFrequencyOdometer.Text; }
+            set { this.textBoxFrequencyOdometer.Text = value; }
+        }
+
+        public string ReminderFrequencyTime
+        {
+            get { return this.comboBoxReminderTime.Text; }
+            set { this.comboBoxReminderTime.Text = value; }
+        }
+
+        public string ReminderFrequencyOdometer
+        {
+            get { return this.textBoxReminderOdometer.Text; }
+            set { this.textBoxReminderOdometer.Text = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public void AddSaveServiceTemplateItemListener(EventHandler listener)
+        {
+            this.SaveEntry += listener;
+        }
+
+        /// <summary>
+        /// Chooses the template in the box (filled with the templates first), which lists its items.
+        /// </summary>
+        public void selectServiceTemplateInComboBox(ServiceTemplate serviceTemplate)
+        {
+            if (this.comboBoxTemplates.Items.Count == 0)
+            {
+                foreach (ServiceTemplate template in this.ServiceTemplates)
+                {
+                    this.comboBoxTemplates.Items.Add(template);
+                }
+            }
+            this.comboBoxTemplates.SelectedItem = serviceTemplate;
+        }
+
+        public void UpdateServiceTemplateItem(ServiceTemplateItem serviceTemplateItem)
+        {
+            string description = string.Empty;
+            foreach (ServiceItem serviceItem in ApplicationModel.CurrentServiceItems)
+            {
+                if (serviceItem.ServiceItemId == serviceTemplateItem.ServiceItemId)
+                {
+                    description = serviceItem.Description;
+                }
+            }
+            this.SetListItem(serviceTemplateItem.ServiceTemplateItemId, description, serviceTemplateItem.FrequencyTime,
+                serviceTemplateItem.FrequencyOdometer, serviceTemplateItem.CalendarReminderFrequency, serviceTemplateItem.OdometerReminderFrequency);
+        }
+
+        #endregion
+
+        #region Event handlers
+
+        private void comboBoxTemplates_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.ClearListViewEntries();
+            ServiceTemplate template = this.comboBoxTemplates.SelectedItem as ServiceTemplate;
+            if (template != null)
+            {
+                foreach (ServiceTemplateItem item in template.ServiceTemplateItems)
+                {
+                    this.UpdateServiceTemplateItem(item);
+                }
+            }
+            this.SelectListItem(this.listViewEntries.Items.Count > 0 ? (int)this.listViewEntries.Items[0].Tag : 0);
+        }
+
+        #endregion
+    }
+}
