@@ -90,7 +90,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
         {
             VEHICLE updatedVehicle = (VEHICLE)sender;
 
-            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == updatedVehicle.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle != null && ViewManager.VehicleView.SelectedVehicle.VEHICLEID == updatedVehicle.VEHICLEID)
             {
                 ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(ViewManager.VehicleView.SelectedVehicle.VEHICLEID,
                                                                                                     false);

@@ -70,6 +70,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public override void UpdateRecordCount()
         {
+            // the base control's binding source reports its list before the ListView is made
+            if (this.listViewEntries == null)
+            {
+                return;
+            }
             this.labelRecordCount.Text = this.listViewEntries.Items.Count + " records";
         }
 

@@ -173,7 +173,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public void CommitDateChanges()
         {
-            this.Validate();
+            this.ValidateChildren();
         }
 
         /// <summary>

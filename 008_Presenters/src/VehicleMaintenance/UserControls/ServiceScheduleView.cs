@@ -190,7 +190,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public void CommitDateChanges()
         {
-            this.Validate();
+            this.ValidateChildren();
         }
 
         public void AddServiceSchedule(ServiceScheduleWithStatus schedule)
