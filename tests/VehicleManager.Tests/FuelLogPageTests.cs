@@ -1,0 +1,205 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using TelreRo.VehicleManager.BLL;
+using TelreRo.VehicleMaintenance;
+using TelreRo.VehicleMaintenance.BusinessLogic;
+using Xunit;
+
+namespace VehicleManager.Tests
+{
+	// The fuel log page, driven through its controls as MainView joins it, on a fresh database.
+	public class FuelLogPageTests : IDisposable
+	{
+		private readonly TestDatabase database = new TestDatabase();
+		private readonly MainView mainView;
+
+		public FuelLogPageTests()
+		{
+			DatabaseSecurity.Mode = SecurityMode.Modify;
+			// Presenters hook static model events and are never unhooked, so the tests share one window.
+			mainView = Application.OpenForms.OfType<MainView>().FirstOrDefault();
+			if (mainView == null)
+			{
+				mainView = new MainView();
+				mainView.Show();
+			}
+			ViewManager.VehicleView.LoadAllVehicles();
+		}
+
+		public void Dispose()
+		{
+			database.Dispose();
+		}
+
+		private static Control page
+		{
+			get { return (Control)ViewManager.FuelLogView; }
+		}
+
+		private static T find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true).Single();
+		}
+
+		private static void click(Control parent, string name)
+		{
+			find<Button>(parent, name).PerformClick();
+			Application.DoEvents();
+		}
+
+		// a vehicle saved as the vehicles page saves one, chosen in its list, and the fuel log page shown
+		private void addVehicle()
+		{
+			Vehicle vehicle = new Vehicle();
+			vehicle.VEHICLENUMBER = "V1";
+			vehicle.STATUS = 1;
+			vehicle.Update();
+			ViewManager.VehicleView.LoadAllVehicles();
+			((TabControl)mainView.Controls.Find("tabControlPages", true).Single()).SelectedTab = (TabPage)page.Parent;
+			Application.DoEvents();
+		}
+
+		private static void type(string box, float value)
+		{
+			find<TextBox>(page, box).Text = value.ToString(CultureInfo.CurrentCulture);
+		}
+
+		private static void enter(int day, float endOdometer, float volume, float total, bool complete)
+		{
+			find<DateTimePicker>(page, "dateTimePickerFillupDate").Value = new DateTime(2024, 3, day);
+			type("textBoxEndOdometer", endOdometer);
+			type("textBoxVolume", volume);
+			type("textBoxTotal", total);
+			find<CheckBox>(page, "checkBoxCompleteFillUp").Checked = complete;
+			click(page, "buttonSave");
+		}
+
+		private static void addFillUp(int day, float beginOdometer, float endOdometer, float volume, float total, bool complete)
+		{
+			click(page, "buttonNew");
+			type("textBoxBeginOdometer", beginOdometer);
+			enter(day, endOdometer, volume, total, complete);
+		}
+
+		private static ListView entries
+		{
+			get { return find<ListView>(page, "listViewEntries"); }
+		}
+
+		private static void assertTotals(double cost, double efficiency)
+		{
+			Assert.Equal("Total Fuel Cost: " + string.Format(UnitOfMeasure.CurrencyFormatString, cost), find<Label>(page, "labelTotalFuelCost").Text);
+			Assert.Equal("Average Fuel Efficiency: " + efficiency.ToString(CultureInfo.CurrentCulture) + " MPG",
+				find<Label>(page, "labelAverageFuelEfficiency").Text);
+		}
+
+		private static FUELLOG savedFillUps()
+		{
+			FUELLOG saved = new FUELLOG();
+			saved.LoadAll();
+			return saved;
+		}
+
+		// Runs the action and closes the message box it shows, returning that box's caption and texts.
+		private string closeMessageBoxShownBy(Action action)
+		{
+			string shown = null;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += (sender, e) =>
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					if (form != mainView && form.Modal)
+					{
+						shown = form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
+						form.Close();
+					}
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
+			return shown;
+		}
+
+		[Fact]
+		public void ThreeFillUpsOnePartialGiveTheTotalCostAndTheAverageEfficiencyOfTheCompleteOnes()
+		{
+			addVehicle();
+			addFillUp(1, 1000, 1300, 10, 30, true);
+			addFillUp(8, 1300, 1500, 8, 25, true);
+			addFillUp(15, 1500, 1600, 5, 16, false);
+
+			Assert.Equal(3, entries.Items.Count);
+			Assert.Equal("100", entries.SelectedItems[0].SubItems[2].Text);
+			Assert.Equal("No", entries.SelectedItems[0].SubItems[5].Text);
+			// 600 miles less the last, partial fill-up's 100, on 23 US gallons less its 5
+			assertTotals(71, 27.8);
+			FUELLOG saved = savedFillUps();
+			Assert.Equal(3, saved.RowCount);
+			Assert.Equal(3, saved.DefaultView.Cast<System.Data.DataRowView>().Count(row => Convert.ToInt32(row["VEHICLE_ID"]) == ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
+		}
+
+		[Fact]
+		public void AFillUpIsEditedAndAnotherDeletedWithTheListAndTotalsFollowing()
+		{
+			addVehicle();
+			addFillUp(1, 1000, 1300, 10, 30, true);
+			addFillUp(8, 1300, 1500, 8, 25, true);
+			int first = (int)entries.Items[0].Tag;
+
+			entries.Items[0].Selected = true;
+			Application.DoEvents();
+			Assert.Equal("1300", find<TextBox>(page, "textBoxEndOdometer").Text);
+			enter(1, 1400, 12, 40, true);
+			Assert.Equal("400", find<TextBox>(page, "textBoxOdometerChange").Text);
+			Assert.Equal(400f, new FuelLog(first).OdometerChange);
+			// 400 + 200 miles on 12 + 8 gallons
+			assertTotals(65, 30);
+
+			entries.Items[1].Selected = true;
+			Application.DoEvents();
+			click(page, "buttonDelete");
+			Assert.Equal(1, entries.Items.Count);
+			Assert.Equal(1, savedFillUps().RowCount);
+			assertTotals(40, 33.3);
+		}
+
+		[Fact]
+		public void ANewFillUpWithNoVehicleSavedAsksForAVehicle()
+		{
+			string message = closeMessageBoxShownBy(() => click(page, "buttonNew"));
+
+			Assert.Contains("Please Save at least one vehicle", message);
+		}
+
+		[Fact]
+		public void TheTrialLimitRefusesOneMoreFillUp()
+		{
+			addVehicle();
+			for (int i = 0; i < EntryPoint.TrialRecordLimit; i++)
+			{
+				FuelLog fillUp = new FuelLog();
+				fillUp.VehicleId = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
+				fillUp.FillupDate = new DateTime(2024, 1, 1).AddDays(i);
+				fillUp.Update();
+			}
+
+			click(page, "buttonNew");
+			type("textBoxBeginOdometer", 100);
+			string message = closeMessageBoxShownBy(() => enter(28, 200, 5, 10, true));
+
+			Assert.StartsWith("Trial limit reached", message);
+			Assert.Equal(EntryPoint.TrialRecordLimit, savedFillUps().RowCount);
+		}
+	}
+}
