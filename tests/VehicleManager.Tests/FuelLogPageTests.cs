@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelreRo.VehicleManager.BLL;
@@ -17,6 +18,9 @@ namespace VehicleManager.Tests
 
 		public FuelLogPageTests()
 		{
+			// a trial licence on a new machine
+			File.Delete(Path.Combine(Application.StartupPath, "license.lic"));
+			EntryPoint.InitializeLicense();
 			DatabaseSecurity.Mode = SecurityMode.Modify;
 			// Presenters hook static model events and are never unhooked, so the tests share one window.
 			mainView = Application.OpenForms.OfType<MainView>().FirstOrDefault();
@@ -26,6 +30,8 @@ namespace VehicleManager.Tests
 				mainView.Show();
 			}
 			ViewManager.VehicleView.LoadAllVehicles();
+			((TabControl)mainView.Controls.Find("tabControlPages", true).Single()).SelectedTab = (TabPage)page.Parent;
+			Application.DoEvents();
 		}
 
 		public void Dispose()
@@ -49,16 +55,14 @@ namespace VehicleManager.Tests
 			Application.DoEvents();
 		}
 
-		// a vehicle saved as the vehicles page saves one, chosen in its list, and the fuel log page shown
-		private void addVehicle()
+		// a vehicle saved as the vehicles page saves one, and chosen in its list
+		private static void addVehicle()
 		{
 			Vehicle vehicle = new Vehicle();
 			vehicle.VEHICLENUMBER = "V1";
 			vehicle.STATUS = 1;
 			vehicle.Update();
 			ViewManager.VehicleView.LoadAllVehicles();
-			((TabControl)mainView.Controls.Find("tabControlPages", true).Single()).SelectedTab = (TabPage)page.Parent;
-			Application.DoEvents();
 		}
 
 		private static void type(string box, float value)
@@ -191,6 +195,7 @@ namespace VehicleManager.Tests
 				FuelLog fillUp = new FuelLog();
 				fillUp.VehicleId = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
 				fillUp.FillupDate = new DateTime(2024, 1, 1).AddDays(i);
+				fillUp.EndOdometer = i;
 				fillUp.Update();
 			}
 

@@ -58,11 +58,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnHeaderDate.Text = "Date";
             this.columnHeaderDate.Width = 75;
             this.columnHeaderEndOdometer.Text = "Odometer";
-            this.columnHeaderEndOdometer.Width = 85;
+            this.columnHeaderEndOdometer.Width = 95;
             this.columnHeaderOdometerChange.Text = "Distance";
-            this.columnHeaderOdometerChange.Width = 85;
+            this.columnHeaderOdometerChange.Width = 95;
             this.columnHeaderVolume.Text = "Volume";
-            this.columnHeaderVolume.Width = 80;
+            this.columnHeaderVolume.Width = 95;
             this.columnHeaderTotal.Text = "Total";
             this.columnHeaderTotal.Width = 80;
             this.columnHeaderComplete.Text = "Complete";
@@ -105,13 +105,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelFillupDate.Location = new System.Drawing.Point(4, 9);
             this.labelFillupDate.Name = "labelFillupDate";
-            this.labelFillupDate.Size = new System.Drawing.Size(100, 15);
+            this.labelFillupDate.Size = new System.Drawing.Size(108, 15);
             this.labelFillupDate.Text = "Date";
             // 
             // dateTimePickerFillupDate
             // 
             this.dateTimePickerFillupDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePickerFillupDate.Location = new System.Drawing.Point(110, 6);
+            this.dateTimePickerFillupDate.Location = new System.Drawing.Point(115, 6);
             this.dateTimePickerFillupDate.Name = "dateTimePickerFillupDate";
             this.dateTimePickerFillupDate.Size = new System.Drawing.Size(110, 20);
             this.dateTimePickerFillupDate.TabIndex = 0;
@@ -120,12 +120,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelBeginOdometer.Location = new System.Drawing.Point(4, 36);
             this.labelBeginOdometer.Name = "labelBeginOdometer";
-            this.labelBeginOdometer.Size = new System.Drawing.Size(100, 15);
+            this.labelBeginOdometer.Size = new System.Drawing.Size(108, 15);
             this.labelBeginOdometer.Text = "Begin odometer";
             // 
             // textBoxBeginOdometer
             // 
-            this.textBoxBeginOdometer.Location = new System.Drawing.Point(110, 33);
+            this.textBoxBeginOdometer.Location = new System.Drawing.Point(115, 33);
             this.textBoxBeginOdometer.Name = "textBoxBeginOdometer";
             this.textBoxBeginOdometer.Size = new System.Drawing.Size(80, 20);
             this.textBoxBeginOdometer.TabIndex = 1;
@@ -133,7 +133,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // labelBeginOdometerUnit
             // 
-            this.labelBeginOdometerUnit.Location = new System.Drawing.Point(195, 36);
+            this.labelBeginOdometerUnit.Location = new System.Drawing.Point(200, 36);
             this.labelBeginOdometerUnit.Name = "labelBeginOdometerUnit";
             this.labelBeginOdometerUnit.Size = new System.Drawing.Size(95, 15);
             // 
@@ -141,12 +141,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelEndOdometer.Location = new System.Drawing.Point(4, 63);
             this.labelEndOdometer.Name = "labelEndOdometer";
-            this.labelEndOdometer.Size = new System.Drawing.Size(100, 15);
+            this.labelEndOdometer.Size = new System.Drawing.Size(108, 15);
             this.labelEndOdometer.Text = "End odometer";
             // 
             // textBoxEndOdometer
             // 
-            this.textBoxEndOdometer.Location = new System.Drawing.Point(110, 60);
+            this.textBoxEndOdometer.Location = new System.Drawing.Point(115, 60);
             this.textBoxEndOdometer.Name = "textBoxEndOdometer";
             this.textBoxEndOdometer.Size = new System.Drawing.Size(80, 20);
             this.textBoxEndOdometer.TabIndex = 2;
@@ -154,7 +154,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // labelEndOdometerUnit
             // 
-            this.labelEndOdometerUnit.Location = new System.Drawing.Point(195, 63);
+            this.labelEndOdometerUnit.Location = new System.Drawing.Point(200, 63);
             this.labelEndOdometerUnit.Name = "labelEndOdometerUnit";
             this.labelEndOdometerUnit.Size = new System.Drawing.Size(95, 15);
             // 
@@ -162,19 +162,19 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelOdometerChange.Location = new System.Drawing.Point(4, 90);
             this.labelOdometerChange.Name = "labelOdometerChange";
-            this.labelOdometerChange.Size = new System.Drawing.Size(100, 15);
+            this.labelOdometerChange.Size = new System.Drawing.Size(108, 15);
             this.labelOdometerChange.Text = "Odometer change";
             // 
             // textBoxOdometerChange
             // 
-            this.textBoxOdometerChange.Location = new System.Drawing.Point(110, 87);
+            this.textBoxOdometerChange.Location = new System.Drawing.Point(115, 87);
             this.textBoxOdometerChange.Name = "textBoxOdometerChange";
             this.textBoxOdometerChange.Size = new System.Drawing.Size(80, 20);
             this.textBoxOdometerChange.TabIndex = 3;
             // 
             // labelOdometerChangeUnit
             // 
-            this.labelOdometerChangeUnit.Location = new System.Drawing.Point(195, 90);
+            this.labelOdometerChangeUnit.Location = new System.Drawing.Point(200, 90);
             this.labelOdometerChangeUnit.Name = "labelOdometerChangeUnit";
             this.labelOdometerChangeUnit.Size = new System.Drawing.Size(95, 15);
             // 
@@ -182,19 +182,19 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelVolume.Location = new System.Drawing.Point(4, 117);
             this.labelVolume.Name = "labelVolume";
-            this.labelVolume.Size = new System.Drawing.Size(100, 15);
+            this.labelVolume.Size = new System.Drawing.Size(108, 15);
             this.labelVolume.Text = "Volume";
             // 
             // textBoxVolume
             // 
-            this.textBoxVolume.Location = new System.Drawing.Point(110, 114);
+            this.textBoxVolume.Location = new System.Drawing.Point(115, 114);
             this.textBoxVolume.Name = "textBoxVolume";
             this.textBoxVolume.Size = new System.Drawing.Size(80, 20);
             this.textBoxVolume.TabIndex = 4;
             // 
             // labelVolumeUnit
             // 
-            this.labelVolumeUnit.Location = new System.Drawing.Point(195, 117);
+            this.labelVolumeUnit.Location = new System.Drawing.Point(200, 117);
             this.labelVolumeUnit.Name = "labelVolumeUnit";
             this.labelVolumeUnit.Size = new System.Drawing.Size(95, 15);
             // 
@@ -202,25 +202,25 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.labelTotal.Location = new System.Drawing.Point(4, 144);
             this.labelTotal.Name = "labelTotal";
-            this.labelTotal.Size = new System.Drawing.Size(100, 15);
+            this.labelTotal.Size = new System.Drawing.Size(108, 15);
             this.labelTotal.Text = "Total";
             // 
             // textBoxTotal
             // 
-            this.textBoxTotal.Location = new System.Drawing.Point(110, 141);
+            this.textBoxTotal.Location = new System.Drawing.Point(115, 141);
             this.textBoxTotal.Name = "textBoxTotal";
             this.textBoxTotal.Size = new System.Drawing.Size(80, 20);
             this.textBoxTotal.TabIndex = 5;
             // 
             // labelTotalUnit
             // 
-            this.labelTotalUnit.Location = new System.Drawing.Point(195, 144);
+            this.labelTotalUnit.Location = new System.Drawing.Point(200, 144);
             this.labelTotalUnit.Name = "labelTotalUnit";
             this.labelTotalUnit.Size = new System.Drawing.Size(95, 15);
             // 
             // labelBrand
             // 
-            this.labelBrand.Location = new System.Drawing.Point(300, 9);
+            this.labelBrand.Location = new System.Drawing.Point(305, 9);
             this.labelBrand.Name = "labelBrand";
             this.labelBrand.Size = new System.Drawing.Size(90, 15);
             this.labelBrand.Text = "Brand";
@@ -228,14 +228,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // comboBoxBrand
             // 
             this.comboBoxBrand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxBrand.Location = new System.Drawing.Point(395, 6);
+            this.comboBoxBrand.Location = new System.Drawing.Point(400, 6);
             this.comboBoxBrand.Name = "comboBoxBrand";
             this.comboBoxBrand.Size = new System.Drawing.Size(160, 21);
             this.comboBoxBrand.TabIndex = 6;
             // 
             // labelFuelGrade
             // 
-            this.labelFuelGrade.Location = new System.Drawing.Point(300, 36);
+            this.labelFuelGrade.Location = new System.Drawing.Point(305, 36);
             this.labelFuelGrade.Name = "labelFuelGrade";
             this.labelFuelGrade.Size = new System.Drawing.Size(90, 15);
             this.labelFuelGrade.Text = "Fuel grade";
@@ -243,14 +243,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // comboBoxFuelGrade
             // 
             this.comboBoxFuelGrade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxFuelGrade.Location = new System.Drawing.Point(395, 33);
+            this.comboBoxFuelGrade.Location = new System.Drawing.Point(400, 33);
             this.comboBoxFuelGrade.Name = "comboBoxFuelGrade";
             this.comboBoxFuelGrade.Size = new System.Drawing.Size(160, 21);
             this.comboBoxFuelGrade.TabIndex = 7;
             // 
             // labelStateProvince
             // 
-            this.labelStateProvince.Location = new System.Drawing.Point(300, 63);
+            this.labelStateProvince.Location = new System.Drawing.Point(305, 63);
             this.labelStateProvince.Name = "labelStateProvince";
             this.labelStateProvince.Size = new System.Drawing.Size(90, 15);
             this.labelStateProvince.Text = "State/Province";
@@ -258,14 +258,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // comboBoxStateProvince
             // 
             this.comboBoxStateProvince.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxStateProvince.Location = new System.Drawing.Point(395, 60);
+            this.comboBoxStateProvince.Location = new System.Drawing.Point(400, 60);
             this.comboBoxStateProvince.Name = "comboBoxStateProvince";
             this.comboBoxStateProvince.Size = new System.Drawing.Size(160, 21);
             this.comboBoxStateProvince.TabIndex = 8;
             // 
             // labelDriver
             // 
-            this.labelDriver.Location = new System.Drawing.Point(300, 90);
+            this.labelDriver.Location = new System.Drawing.Point(305, 90);
             this.labelDriver.Name = "labelDriver";
             this.labelDriver.Size = new System.Drawing.Size(90, 15);
             this.labelDriver.Text = "Driver";
@@ -273,7 +273,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // comboBoxDriver
             // 
             this.comboBoxDriver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxDriver.Location = new System.Drawing.Point(395, 87);
+            this.comboBoxDriver.Location = new System.Drawing.Point(400, 87);
             this.comboBoxDriver.Name = "comboBoxDriver";
             this.comboBoxDriver.Size = new System.Drawing.Size(160, 21);
             this.comboBoxDriver.TabIndex = 9;
@@ -281,7 +281,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // checkBoxCompleteFillUp
             // 
             this.checkBoxCompleteFillUp.Text = "Complete fill-up";
-            this.checkBoxCompleteFillUp.Location = new System.Drawing.Point(300, 114);
+            this.checkBoxCompleteFillUp.Location = new System.Drawing.Point(305, 114);
             this.checkBoxCompleteFillUp.Name = "checkBoxCompleteFillUp";
             this.checkBoxCompleteFillUp.Size = new System.Drawing.Size(125, 20);
             this.checkBoxCompleteFillUp.TabIndex = 10;
@@ -289,14 +289,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // checkBoxBusinessExpense
             // 
             this.checkBoxBusinessExpense.Text = "Business expense";
-            this.checkBoxBusinessExpense.Location = new System.Drawing.Point(430, 114);
+            this.checkBoxBusinessExpense.Location = new System.Drawing.Point(435, 114);
             this.checkBoxBusinessExpense.Name = "checkBoxBusinessExpense";
             this.checkBoxBusinessExpense.Size = new System.Drawing.Size(125, 20);
             this.checkBoxBusinessExpense.TabIndex = 11;
             // 
             // labelNotes
             // 
-            this.labelNotes.Location = new System.Drawing.Point(300, 144);
+            this.labelNotes.Location = new System.Drawing.Point(305, 144);
             this.labelNotes.Name = "labelNotes";
             this.labelNotes.Size = new System.Drawing.Size(90, 15);
             this.labelNotes.Text = "Notes";
@@ -305,7 +305,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.textBoxNotes.Multiline = true;
             this.textBoxNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxNotes.Location = new System.Drawing.Point(395, 141);
+            this.textBoxNotes.Location = new System.Drawing.Point(400, 141);
             this.textBoxNotes.Name = "textBoxNotes";
             this.textBoxNotes.Size = new System.Drawing.Size(160, 40);
             this.textBoxNotes.TabIndex = 12;
