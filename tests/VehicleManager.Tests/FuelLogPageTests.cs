@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleManager.BLL;
 using TelreRo.VehicleMaintenance;
@@ -56,13 +57,14 @@ namespace VehicleManager.Tests
 		}
 
 		// a vehicle saved as the vehicles page saves one, and chosen in its list
-		private static void addVehicle()
+		private static Vehicle addVehicle()
 		{
 			Vehicle vehicle = new Vehicle();
 			vehicle.VEHICLENUMBER = "V1";
 			vehicle.STATUS = 1;
 			vehicle.Update();
 			ViewManager.VehicleView.LoadAllVehicles();
+			return vehicle;
 		}
 
 		private static void type(string box, float value)
@@ -92,11 +94,30 @@ namespace VehicleManager.Tests
 			get { return find<ListView>(page, "listViewEntries"); }
 		}
 
-		private static void assertTotals(double cost, double efficiency)
+		// chooses the units on the options page, as a user does, and comes back to the fuel log page
+		private void chooseUnits(string odometer, string volume, string efficiency, string currency)
 		{
-			Assert.Equal("Total Fuel Cost: " + string.Format(UnitOfMeasure.CurrencyFormatString, cost), find<Label>(page, "labelTotalFuelCost").Text);
-			Assert.Equal("Average Fuel Efficiency: " + efficiency.ToString(CultureInfo.CurrentCulture) + " MPG",
-				find<Label>(page, "labelAverageFuelEfficiency").Text);
+			TabControl pages = find<TabControl>(mainView, "tabControlPages");
+			pages.SelectedTab = find<TabPage>(mainView, "tabPageOptions");
+			select("comboBoxOdometer", odometer);
+			select("comboBoxVolume", volume);
+			select("comboBoxEfficiency", efficiency);
+			select("comboBoxCurrency", currency);
+			pages.SelectedTab = (TabPage)page.Parent;
+			Application.DoEvents();
+		}
+
+		private void select(string comboBox, string description)
+		{
+			ComboBox combo = find<ComboBox>(mainView, comboBox);
+			combo.SelectedItem = combo.Items.Cast<UnitOfMeasure>().Single(unit => unit.Description == description);
+			Application.DoEvents();
+		}
+
+		private static void assertTotals(string cost, string efficiency)
+		{
+			Assert.Equal("Total Fuel Cost: " + cost, find<Label>(page, "labelTotalFuelCost").Text);
+			Assert.Equal("Average Fuel Efficiency: " + efficiency, find<Label>(page, "labelAverageFuelEfficiency").Text);
 		}
 
 		private static FUELLOG savedFillUps()
@@ -106,7 +127,7 @@ namespace VehicleManager.Tests
 			return saved;
 		}
 
-		// Runs the action and closes the message box it shows, returning that box's caption and texts.
+		// Runs the action and closes the message box it shows, returning that box's caption and text.
 		private string closeMessageBoxShownBy(Action action)
 		{
 			string shown = null;
@@ -117,7 +138,8 @@ namespace VehicleManager.Tests
 				{
 					if (form != mainView && form.Modal)
 					{
-						shown = form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
+						// Mono's message box draws its text itself, keeping it in a field
+						shown = form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 						form.Close();
 					}
 				}
@@ -138,24 +160,26 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void ThreeFillUpsOnePartialGiveTheTotalCostAndTheAverageEfficiencyOfTheCompleteOnes()
 		{
+			chooseUnits("Kilometres", "Litres", "Litres Per 100 Kilometres", "Euro");
 			addVehicle();
-			addFillUp(1, 1000, 1300, 10, 30, true);
-			addFillUp(8, 1300, 1500, 8, 25, true);
+			addFillUp(1, 1000, 1300, 24, 30, true);
+			addFillUp(8, 1300, 1500, 16, 25, true);
 			addFillUp(15, 1500, 1600, 5, 16, false);
 
 			Assert.Equal(3, entries.Items.Count);
+			Assert.Equal("Volume (L)", entries.Columns[3].Text);
 			Assert.Equal("100", entries.SelectedItems[0].SubItems[2].Text);
 			Assert.Equal("No", entries.SelectedItems[0].SubItems[5].Text);
-			// 600 miles less the last, partial fill-up's 100, on 23 US gallons less its 5
-			assertTotals(71, 27.8);
-			FUELLOG saved = savedFillUps();
+			// 600 km less the last, partial fill-up's 100, on 45 litres less its 5
+			assertTotals("\u20ac71.00", "8 L/100km");
+			FUELLOG saved = new FUELLOG(ViewManager.VehicleView.SelectedVehicle.VEHICLEID);
 			Assert.Equal(3, saved.RowCount);
-			Assert.Equal(3, saved.DefaultView.Cast<System.Data.DataRowView>().Count(row => Convert.ToInt32(row["VEHICLE_ID"]) == ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
 		}
 
 		[Fact]
 		public void AFillUpIsEditedAndAnotherDeletedWithTheListAndTotalsFollowing()
 		{
+			chooseUnits("Miles", "US Gallons", "Miles Per US Gallon", "Dollar");
 			addVehicle();
 			addFillUp(1, 1000, 1300, 10, 30, true);
 			addFillUp(8, 1300, 1500, 8, 25, true);
@@ -167,20 +191,24 @@ namespace VehicleManager.Tests
 			enter(1, 1400, 12, 40, true);
 			Assert.Equal("400", find<TextBox>(page, "textBoxOdometerChange").Text);
 			Assert.Equal(400f, new FuelLog(first).OdometerChange);
-			// 400 + 200 miles on 12 + 8 gallons
-			assertTotals(65, 30);
+			// 400 + 200 miles on 12 + 8 US gallons
+			assertTotals("$65.00", "30 MPG");
 
 			entries.Items[1].Selected = true;
 			Application.DoEvents();
 			click(page, "buttonDelete");
 			Assert.Equal(1, entries.Items.Count);
 			Assert.Equal(1, savedFillUps().RowCount);
-			assertTotals(40, 33.3);
+			assertTotals("$40.00", "33.3 MPG");
 		}
 
 		[Fact]
 		public void ANewFillUpWithNoVehicleSavedAsksForAVehicle()
 		{
+			// the only vehicle is deleted again
+			addVehicle().Remove();
+			ViewManager.VehicleView.LoadAllVehicles();
+
 			string message = closeMessageBoxShownBy(() => click(page, "buttonNew"));
 
 			Assert.Contains("Please Save at least one vehicle", message);

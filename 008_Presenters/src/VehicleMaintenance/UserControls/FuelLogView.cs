@@ -11,7 +11,8 @@ namespace TelreRo.VehicleMaintenance.UserControls
 {
     /// <summary>
     /// The fuel log page: the selected vehicle's fill-ups, the date, odometer, volume, cost and details of the
-    /// selected or new one, and the vehicle's total fuel cost and average fuel efficiency.
+    /// selected or new one, and the vehicle's total fuel cost and average fuel efficiency. The control is its own
+    /// DataEntryView, so the IsLoading that the presenter sets is the one it reads there.
     /// </summary>
     public partial class FuelLogView : ListDataEntryControl, IFuelLogView
     {
