@@ -31,8 +31,7 @@ namespace VehicleManager.Tests
 				mainView.Show();
 			}
 			ViewManager.VehicleView.LoadAllVehicles();
-			((TabControl)mainView.Controls.Find("tabControlPages", true).Single()).SelectedTab = (TabPage)page.Parent;
-			Application.DoEvents();
+			showPage("tabPageFuelLog");
 		}
 
 		public void Dispose()
@@ -56,15 +55,24 @@ namespace VehicleManager.Tests
 			Application.DoEvents();
 		}
 
-		// a vehicle saved as the vehicles page saves one, and chosen in its list
-		private static Vehicle addVehicle()
+		// a vehicle saved on the vehicles page, then the fuel log page shown
+		private void addVehicle()
 		{
-			Vehicle vehicle = new Vehicle();
-			vehicle.VEHICLENUMBER = "V1";
-			vehicle.STATUS = 1;
-			vehicle.Update();
-			ViewManager.VehicleView.LoadAllVehicles();
-			return vehicle;
+			TabPage details = find<TabPage>(mainView, "tabPageDetails");
+			showPage("tabPageVehicles");
+			click(details, "buttonNew");
+			find<TextBox>(details, "textBoxVehicleNumber").Text = "V1";
+			find<TextBox>(details, "textBoxMake").Text = "Ford";
+			find<TextBox>(details, "textBoxModel").Text = "Focus";
+			find<TextBox>(details, "textBoxModelYear").Text = "2015";
+			click(details, "buttonSave");
+			showPage("tabPageFuelLog");
+		}
+
+		private void showPage(string name)
+		{
+			find<TabControl>(mainView, "tabControlPages").SelectedTab = find<TabPage>(mainView, name);
+			Application.DoEvents();
 		}
 
 		private static void type(string box, float value)
@@ -97,14 +105,11 @@ namespace VehicleManager.Tests
 		// chooses the units on the options page, as a user does, and comes back to the fuel log page
 		private void chooseUnits(string odometer, string volume, string efficiency, string currency)
 		{
-			TabControl pages = find<TabControl>(mainView, "tabControlPages");
-			pages.SelectedTab = find<TabPage>(mainView, "tabPageOptions");
+			showPage("tabPageOptions");
 			select("comboBoxOdometer", odometer);
 			select("comboBoxVolume", volume);
 			select("comboBoxEfficiency", efficiency);
 			select("comboBoxCurrency", currency);
-			pages.SelectedTab = (TabPage)page.Parent;
-			Application.DoEvents();
 		}
 
 		private void select(string comboBox, string description)
@@ -206,8 +211,10 @@ namespace VehicleManager.Tests
 		public void ANewFillUpWithNoVehicleSavedAsksForAVehicle()
 		{
 			// the only vehicle is deleted again
-			addVehicle().Remove();
-			ViewManager.VehicleView.LoadAllVehicles();
+			addVehicle();
+			showPage("tabPageVehicles");
+			click(find<TabPage>(mainView, "tabPageDetails"), "buttonDelete");
+			showPage("tabPageFuelLog");
 
 			string message = closeMessageBoxShownBy(() => click(page, "buttonNew"));
 
