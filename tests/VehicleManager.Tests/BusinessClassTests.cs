@@ -153,7 +153,7 @@ namespace VehicleManager.Tests
 		public void VehicleImporterSkipsAndLogsARowWithAnInvalidOdometerUnit()
 		{
 			string csv = database.FilePath + ".csv";
-			File.WriteAllText(csv, "VIN,Number,Units\r\nVIN-100,T1,miles\r\nVIN-200,T2,furlongs\r\nVIN-300,T3,Kilometres\r\n");
+			File.WriteAllText(csv, "VIN,Number,Units\r\nVIN-100,\"T1, Depot \"\"A\"\"\",miles\r\nVIN-200,T2,furlongs\r\nVIN-300,T3,Kilometres\r\n");
 			BusinessEntityImporterBase.CsvFile = new CachedCsvReader(csv, true);
 			BusinessEntityImporterBase.ImportErrorLog = new FileInfo(csv + ".log");
 			BusinessEntityImporterBase.SourceColumns = new ArrayList { Source("VIN", 0), Source("Number", 1), Source("Units", 2) };
@@ -174,6 +174,7 @@ namespace VehicleManager.Tests
 			vehicles.Sort = "VIN";
 			Assert.Equal(2, vehicles.RowCount);
 			Assert.Equal("Miles", vehicles.ODOMETERUNIT);
+			Assert.Equal("T1, Depot \"A\"", vehicles.VEHICLENUMBER);
 		}
 
 		private static PART AddPart(string name, string number)
