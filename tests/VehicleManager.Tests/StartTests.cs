@@ -29,12 +29,19 @@ namespace VehicleManager.Tests
 			AppSettings.Default.RememberPassword = false;
 			AppSettings.Default.ModifyHash = string.Empty;
 			// Each test signs in afresh through DatabaseSecurityPresenter.Initialize, which adds its handler again.
-			typeof(DatabaseSecurity).GetField("AuthenticateUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+			RemoveSignInHandlers();
 		}
 
 		public void Dispose()
 		{
+			// The presenter's handler would show the password dialog to the other test classes.
+			RemoveSignInHandlers();
 			db.Dispose();
+		}
+
+		private static void RemoveSignInHandlers()
+		{
+			typeof(DatabaseSecurity).GetField("AuthenticateUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
 		}
 
 		[Fact]
