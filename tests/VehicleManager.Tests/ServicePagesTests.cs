@@ -212,16 +212,18 @@ namespace VehicleManager.Tests
 			logService("Brakes", new DateTime(2024, 3, 1), "1500", newServiceItem("Yearly", "12000"));
 			DataGridView expenses = find<DataGridView>(history, "dataGridViewExpenses");
 
-			foreach (string[] line in new[] { new[] { "Labor", "2", "40" }, new[] { "Tax", "3", "10" } })
+			// the materials bought for the service have no part in the parts list
+			foreach (string[] line in new[] { new[] { "Labor", "2", "40" }, new[] { "Materials", "3", "10" } })
 			{
-				DataGridViewRow row = expenses.Rows[expenses.Rows.Add()];
+				click(history, "buttonAddExpense");
+				DataGridViewRow row = expenses.Rows[expenses.Rows.Count - 1];
 				row.Cells["columnExpenseType"].Value = line[0];
 				row.Cells["columnQuantity"].Value = line[1];
 				row.Cells["columnAmount"].Value = line[2];
 			}
 
-			Assert.Equal(90, new EXPENSE().TotalExpenses(ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
-			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 90.0), find<Label>(history, "labelTotalExpenses").Text);
+			Assert.Equal(110, new EXPENSE().TotalExpenses(ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
+			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 110.0), find<Label>(history, "labelTotalExpenses").Text);
 			Assert.Equal(2, new ExpenseCollection(ViewManager.VehicleView.ServiceHistoryView.SelectedServiceLogEntryID).Count);
 		}
 

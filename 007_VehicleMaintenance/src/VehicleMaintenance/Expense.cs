@@ -212,7 +212,7 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                 TelreRo.VehicleManager.BLL.PART part = new TelreRo.VehicleManager.BLL.PART();
                 part.LoadByPrimaryKey(this.PartId);
 
-                if (part.QUANTITY > 0)
+                if (part.RowCount > 0 && part.QUANTITY > 0)
                 {
                     int quantityAddedOrSubtracted = Convert.ToInt32(this.Quantity) - this.originalQuantity;
 

@@ -23,7 +23,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.dataGridViewEntries.Visible = false;
             this.buttonExport.Visible = false;
             this.buttonRefresh.Visible = false;
-            this.labelRecordCount.Location = new System.Drawing.Point(244, 9);
             this.Controls.Add(this.listViewEntries);
             this.listViewEntries.BringToFront();
             this.Name = "ListDataEntryControl";

@@ -27,6 +27,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnPart = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.columnTaxable = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.labelTotalExpenses = new System.Windows.Forms.Label();
+            this.buttonAddExpense = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewExpenses)).BeginInit();
             this.SuspendLayout();
             // 
@@ -63,7 +64,8 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.panelInput.Controls.Add(this.fileAttachmentControl);
             this.panelInput.Controls.Add(this.dataGridViewExpenses);
             this.panelInput.Controls.Add(this.labelTotalExpenses);
-            this.panelInput.Size = new System.Drawing.Size(640, 250);
+            this.panelInput.Controls.Add(this.buttonAddExpense);
+            this.panelInput.Size = new System.Drawing.Size(640, 272);
             // 
             // labelServiceItem
             // 
@@ -135,7 +137,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.fileAttachmentControl.Location = new System.Drawing.Point(295, 3);
             this.fileAttachmentControl.Name = "fileAttachmentControl";
-            this.fileAttachmentControl.Size = new System.Drawing.Size(245, 115);
+            this.fileAttachmentControl.Size = new System.Drawing.Size(290, 135);
             this.fileAttachmentControl.TabIndex = 5;
             // 
             // dataGridViewExpenses
@@ -147,13 +149,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnAmount,
             this.columnPart,
             this.columnTaxable});
-            this.dataGridViewExpenses.Location = new System.Drawing.Point(4, 122);
+            this.dataGridViewExpenses.AllowUserToAddRows = false;
+            this.dataGridViewExpenses.Location = new System.Drawing.Point(4, 142);
             this.dataGridViewExpenses.Name = "dataGridViewExpenses";
             this.dataGridViewExpenses.RowHeadersWidth = 20;
-            this.dataGridViewExpenses.Size = new System.Drawing.Size(536, 104);
+            this.dataGridViewExpenses.Size = new System.Drawing.Size(581, 100);
             this.dataGridViewExpenses.TabIndex = 4;
             this.dataGridViewExpenses.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewExpenses_CellValueChanged);
-            this.dataGridViewExpenses.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dataGridViewExpenses_DefaultValuesNeeded);
             this.dataGridViewExpenses.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridViewExpenses_UserDeletingRow);
             // 
             // columnExpenseType
@@ -171,7 +173,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.columnDescription.HeaderText = "Description";
             this.columnDescription.Name = "columnDescription";
-            this.columnDescription.Width = 140;
+            this.columnDescription.Width = 160;
             // 
             // columnQuantity
             // 
@@ -189,7 +191,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.columnPart.HeaderText = "Part";
             this.columnPart.Name = "columnPart";
-            this.columnPart.Width = 130;
+            this.columnPart.Width = 150;
             // 
             // columnTaxable
             // 
@@ -199,9 +201,18 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // labelTotalExpenses
             // 
-            this.labelTotalExpenses.Location = new System.Drawing.Point(4, 230);
+            this.labelTotalExpenses.Location = new System.Drawing.Point(4, 250);
             this.labelTotalExpenses.Name = "labelTotalExpenses";
             this.labelTotalExpenses.Size = new System.Drawing.Size(300, 15);
+            // 
+            // buttonAddExpense
+            // 
+            this.buttonAddExpense.Location = new System.Drawing.Point(465, 245);
+            this.buttonAddExpense.Name = "buttonAddExpense";
+            this.buttonAddExpense.Size = new System.Drawing.Size(120, 23);
+            this.buttonAddExpense.TabIndex = 6;
+            this.buttonAddExpense.Text = "Add expense";
+            this.buttonAddExpense.Click += new System.EventHandler(this.buttonAddExpense_Click);
             // 
             // ServiceHistoryView
             // 
@@ -233,5 +244,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
         private System.Windows.Forms.DataGridViewComboBoxColumn columnPart;
         private System.Windows.Forms.DataGridViewCheckBoxColumn columnTaxable;
         private System.Windows.Forms.Label labelTotalExpenses;
+        private System.Windows.Forms.Button buttonAddExpense;
     }
 }

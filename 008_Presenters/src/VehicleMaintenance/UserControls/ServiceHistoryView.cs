@@ -11,8 +11,8 @@ namespace TelreRo.VehicleMaintenance.UserControls
 {
     /// <summary>
     /// The selected vehicle's service history on the vehicles page: the services logged, and the service item,
-    /// date, odometer, notes, expense lines and attachments of the selected one. An expense line is saved as
-    /// soon as one of its cells is changed.
+    /// date, odometer, notes, expense lines and attachments of the selected one. An expense line is saved when it
+    /// is added and as soon as one of its cells is changed.
     /// </summary>
     public partial class ServiceHistoryView : ListDataEntryControl
     {
@@ -145,6 +145,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 }
                 this.loadingExpenses = false;
                 this.dataGridViewExpenses.Enabled = true;
+                this.buttonAddExpense.Enabled = true;
             }
         }
 
@@ -185,6 +186,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.dataGridViewExpenses.Rows.Clear();
             this.loadingExpenses = false;
             this.dataGridViewExpenses.Enabled = false;
+            this.buttonAddExpense.Enabled = false;
         }
 
         /// <summary>
@@ -294,16 +296,18 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         #region Event handlers
 
-        private void dataGridViewExpenses_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void buttonAddExpense_Click(object sender, EventArgs e)
         {
-            e.Row.Cells[this.columnExpenseType.Index].Value = ExpenseType.Labor.ToString();
-            e.Row.Cells[this.columnQuantity.Index].Value = "1";
-            e.Row.Cells[this.columnTaxable.Index].Value = false;
+            this.loadingExpenses = true;
+            int index = this.dataGridViewExpenses.Rows.Add(ExpenseType.Labor.ToString(), string.Empty, "1", "0", string.Empty, false);
+            this.loadingExpenses = false;
+            this.saveExpense(this.dataGridViewExpenses.Rows[index]);
+            this.dataGridViewExpenses.CurrentCell = this.dataGridViewExpenses.Rows[index].Cells[this.columnDescription.Index];
         }
 
         private void dataGridViewExpenses_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.loadingExpenses || e.RowIndex < 0 || this.dataGridViewExpenses.Rows[e.RowIndex].IsNewRow)
+            if (this.loadingExpenses || e.RowIndex < 0)
             {
                 return;
             }

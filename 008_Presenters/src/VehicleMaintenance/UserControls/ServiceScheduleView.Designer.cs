@@ -63,23 +63,21 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.panelButtons.Controls.Add(this.buttonComplete);
             this.panelButtons.Controls.Add(this.linkLabelApplyTemplate);
-            this.panelButtons.Size = new System.Drawing.Size(640, 58);
+            this.panelButtons.Size = new System.Drawing.Size(640, 62);
             this.buttonRefresh.Visible = true;
-            this.buttonRefresh.Location = new System.Drawing.Point(244, 4);
-            this.labelRecordCount.Location = new System.Drawing.Point(330, 9);
             // 
             // buttonComplete
             // 
-            this.buttonComplete.Location = new System.Drawing.Point(4, 31);
+            this.buttonComplete.Location = new System.Drawing.Point(4, 34);
             this.buttonComplete.Name = "buttonComplete";
-            this.buttonComplete.Size = new System.Drawing.Size(155, 23);
+            this.buttonComplete.Size = new System.Drawing.Size(170, 23);
             this.buttonComplete.TabIndex = 6;
             this.buttonComplete.Text = "Complete ticked services...";
             this.buttonComplete.Click += new System.EventHandler(this.buttonComplete_Click);
             // 
             // linkLabelApplyTemplate
             // 
-            this.linkLabelApplyTemplate.Location = new System.Drawing.Point(170, 36);
+            this.linkLabelApplyTemplate.Location = new System.Drawing.Point(185, 39);
             this.linkLabelApplyTemplate.Name = "linkLabelApplyTemplate";
             this.linkLabelApplyTemplate.Size = new System.Drawing.Size(160, 15);
             this.linkLabelApplyTemplate.TabIndex = 7;
@@ -259,23 +257,23 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.fileAttachmentControl.Location = new System.Drawing.Point(295, 3);
             this.fileAttachmentControl.Name = "fileAttachmentControl";
-            this.fileAttachmentControl.Size = new System.Drawing.Size(245, 115);
+            this.fileAttachmentControl.Size = new System.Drawing.Size(290, 135);
             this.fileAttachmentControl.TabIndex = 4;
             // 
             // labelNotes
             // 
-            this.labelNotes.Location = new System.Drawing.Point(298, 122);
+            this.labelNotes.Location = new System.Drawing.Point(298, 141);
             this.labelNotes.Name = "labelNotes";
             this.labelNotes.Size = new System.Drawing.Size(90, 15);
             this.labelNotes.Text = "Notes";
             // 
             // textBoxNotes
             // 
-            this.textBoxNotes.Location = new System.Drawing.Point(298, 140);
+            this.textBoxNotes.Location = new System.Drawing.Point(298, 158);
             this.textBoxNotes.Multiline = true;
             this.textBoxNotes.Name = "textBoxNotes";
             this.textBoxNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxNotes.Size = new System.Drawing.Size(240, 65);
+            this.textBoxNotes.Size = new System.Drawing.Size(285, 50);
             this.textBoxNotes.TabIndex = 3;
             // 
             // ServiceScheduleView

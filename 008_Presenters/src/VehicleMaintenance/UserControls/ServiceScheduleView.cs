@@ -242,7 +242,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         }
 
         /// <summary>
-        /// Reads the schedules again after service log entries were saved, for their status and last completion.
+        /// Reads the schedules again after service log entries were saved, for their status, last completion and next due values.
         /// </summary>
         public void RefreshStatusAndLastCompletedFields(DataTable updatedRecords)
         {
@@ -253,6 +253,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
             int vehicleId = Convert.ToInt32(this.serviceScheduleEntries.DefaultView.Table.Rows[0]["VEHICLE_ID"]);
             this.serviceScheduleEntries.LoadByVehicleID(vehicleId, false);
             this.RefreshStatusIndicators();
+            if (this.Mode == DataEntryMode.EditOne && this.SelectedRecordId != null)
+            {
+                // the selected schedule's next due values may have moved on
+                this.SelectListItem(this.SelectedServiceScheduleID);
+            }
         }
 
         private void setScheduleItem(ServiceScheduleWithStatus schedule)

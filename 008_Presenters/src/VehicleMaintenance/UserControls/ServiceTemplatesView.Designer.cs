@@ -46,12 +46,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.panelButtons.Controls.Add(this.comboBoxTemplates);
             this.buttonNew.Visible = false;
             this.buttonDelete.Visible = false;
-            this.buttonSave.Location = new System.Drawing.Point(4, 4);
-            this.labelRecordCount.Location = new System.Drawing.Point(370, 9);
+            this.panelButtons.Size = new System.Drawing.Size(640, 62);
             // 
             // labelTemplate
             // 
-            this.labelTemplate.Location = new System.Drawing.Point(90, 9);
+            this.labelTemplate.Location = new System.Drawing.Point(4, 39);
             this.labelTemplate.Name = "labelTemplate";
             this.labelTemplate.Size = new System.Drawing.Size(60, 15);
             this.labelTemplate.Text = "Template";
@@ -59,7 +58,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // comboBoxTemplates
             // 
             this.comboBoxTemplates.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxTemplates.Location = new System.Drawing.Point(155, 5);
+            this.comboBoxTemplates.Location = new System.Drawing.Point(70, 35);
             this.comboBoxTemplates.Name = "comboBoxTemplates";
             this.comboBoxTemplates.Size = new System.Drawing.Size(200, 21);
             this.comboBoxTemplates.TabIndex = 6;
