@@ -22,7 +22,11 @@ namespace TelreRo.VehicleMaintenance
             this.menuItemDatabaseSecurity = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemClearPassword = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControlPages = new System.Windows.Forms.TabControl();
+            this.tabPageServiceTemplates = new System.Windows.Forms.TabPage();
+            this.serviceTemplatesView = new TelreRo.VehicleMaintenance.UserControls.ServiceTemplatesView();
             this.menuStrip.SuspendLayout();
+            this.tabControlPages.SuspendLayout();
+            this.tabPageServiceTemplates.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip
@@ -70,12 +74,27 @@ namespace TelreRo.VehicleMaintenance
             // 
             // tabControlPages
             // 
+            this.tabControlPages.Controls.Add(this.tabPageServiceTemplates);
             this.tabControlPages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPages.Location = new System.Drawing.Point(0, 24);
             this.tabControlPages.Name = "tabControlPages";
             this.tabControlPages.SelectedIndex = 0;
             this.tabControlPages.Size = new System.Drawing.Size(800, 576);
             this.tabControlPages.TabIndex = 1;
+            // 
+            // tabPageServiceTemplates
+            // 
+            this.tabPageServiceTemplates.Controls.Add(this.serviceTemplatesView);
+            this.tabPageServiceTemplates.Name = "tabPageServiceTemplates";
+            this.tabPageServiceTemplates.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageServiceTemplates.Text = "Service Templates";
+            this.tabPageServiceTemplates.UseVisualStyleBackColor = true;
+            // 
+            // serviceTemplatesView
+            // 
+            this.serviceTemplatesView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.serviceTemplatesView.Name = "serviceTemplatesView";
+            this.serviceTemplatesView.TabIndex = 0;
             // 
             // MainView
             // 
@@ -90,6 +109,8 @@ namespace TelreRo.VehicleMaintenance
             this.Text = "Vehicle Manager";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainView_FormClosing);
             this.menuStrip.ResumeLayout(false);
+            this.tabPageServiceTemplates.ResumeLayout(false);
+            this.tabControlPages.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -102,5 +123,7 @@ namespace TelreRo.VehicleMaintenance
         private System.Windows.Forms.ToolStripMenuItem menuItemDatabaseSecurity;
         private System.Windows.Forms.ToolStripMenuItem menuItemClearPassword;
         private System.Windows.Forms.TabControl tabControlPages;
+        private System.Windows.Forms.TabPage tabPageServiceTemplates;
+        private TelreRo.VehicleMaintenance.UserControls.ServiceTemplatesView serviceTemplatesView;
     }
 }

@@ -13,6 +13,10 @@ namespace TelreRo.VehicleMaintenance
         public MainView()
         {
             InitializeComponent();
+
+            ViewManager.ServiceTemplatesView = this.serviceTemplatesView;
+
+            new ServiceTemplatePresenter();
         }
 
         private void MainView_FormClosing(object sender, FormClosingEventArgs e)
