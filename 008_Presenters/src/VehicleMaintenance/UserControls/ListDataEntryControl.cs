@@ -18,6 +18,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         public ListDataEntryControl()
         {
             InitializeComponent();
+            this.Mode = DataEntryMode.Disabled;
         }
 
         #region Properties
