@@ -22,7 +22,11 @@ namespace TelreRo.VehicleMaintenance
             this.menuItemDatabaseSecurity = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemClearPassword = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControlPages = new System.Windows.Forms.TabControl();
+            this.tabPageFuelLog = new System.Windows.Forms.TabPage();
+            this.fuelLogView = new TelreRo.VehicleMaintenance.UserControls.FuelLogView();
             this.menuStrip.SuspendLayout();
+            this.tabControlPages.SuspendLayout();
+            this.tabPageFuelLog.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip
@@ -70,12 +74,24 @@ namespace TelreRo.VehicleMaintenance
             // 
             // tabControlPages
             // 
+            this.tabControlPages.Controls.Add(this.tabPageFuelLog);
             this.tabControlPages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPages.Location = new System.Drawing.Point(0, 24);
             this.tabControlPages.Name = "tabControlPages";
             this.tabControlPages.SelectedIndex = 0;
             this.tabControlPages.Size = new System.Drawing.Size(800, 576);
             this.tabControlPages.TabIndex = 1;
+            // 
+            // tabPageFuelLog
+            // 
+            this.tabPageFuelLog.Controls.Add(this.fuelLogView);
+            this.tabPageFuelLog.Name = "tabPageFuelLog";
+            this.tabPageFuelLog.Text = "Fuel Log";
+            // 
+            // fuelLogView
+            // 
+            this.fuelLogView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.fuelLogView.Name = "fuelLogView";
             // 
             // MainView
             // 
@@ -91,6 +107,8 @@ namespace TelreRo.VehicleMaintenance
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainView_FormClosing);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
+            this.tabControlPages.ResumeLayout(false);
+            this.tabPageFuelLog.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -102,5 +120,7 @@ namespace TelreRo.VehicleMaintenance
         private System.Windows.Forms.ToolStripMenuItem menuItemDatabaseSecurity;
         private System.Windows.Forms.ToolStripMenuItem menuItemClearPassword;
         private System.Windows.Forms.TabControl tabControlPages;
+        private System.Windows.Forms.TabPage tabPageFuelLog;
+        private TelreRo.VehicleMaintenance.UserControls.FuelLogView fuelLogView;
     }
 }

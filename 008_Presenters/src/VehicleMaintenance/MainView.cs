@@ -13,6 +13,9 @@ namespace TelreRo.VehicleMaintenance
         public MainView()
         {
             InitializeComponent();
+
+            ViewManager.FuelLogView = fuelLogView;
+            new FuelLogPresenter();
         }
 
         private void MainView_FormClosing(object sender, FormClosingEventArgs e)
