@@ -22,11 +22,32 @@ namespace TelreRo.VehicleMaintenance
             this.menuItemDatabaseSecurity = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemClearPassword = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControlPages = new System.Windows.Forms.TabControl();
+            this.tabPageVehicles = new System.Windows.Forms.TabPage();
+            this.vehicleView = new TelreRo.VehicleMaintenance.VehicleView();
+            this.tabPageFuelLog = new System.Windows.Forms.TabPage();
+            this.fuelLogView = new TelreRo.VehicleMaintenance.UserControls.FuelLogView();
             this.tabPageServiceTemplates = new System.Windows.Forms.TabPage();
             this.serviceTemplatesView = new TelreRo.VehicleMaintenance.UserControls.ServiceTemplatesView();
+            this.tabPageContacts = new System.Windows.Forms.TabPage();
+            this.contactView = new TelreRo.VehicleMaintenance.UserControls.ContactView();
+            this.tabPageVendors = new System.Windows.Forms.TabPage();
+            this.vendorsView = new TelreRo.VehicleMaintenance.VendorsView();
+            this.tabPageParts = new System.Windows.Forms.TabPage();
+            this.partView = new TelreRo.VehicleMaintenance.PartView();
+            this.tabPagePersonnel = new System.Windows.Forms.TabPage();
+            this.personnelView = new TelreRo.VehicleMaintenance.UserControls.PersonnelView();
+            this.tabPageOptions = new System.Windows.Forms.TabPage();
+            this.optionsView = new TelreRo.VehicleMaintenance.OptionsView();
             this.menuStrip.SuspendLayout();
             this.tabControlPages.SuspendLayout();
+            this.tabPageVehicles.SuspendLayout();
+            this.tabPageFuelLog.SuspendLayout();
             this.tabPageServiceTemplates.SuspendLayout();
+            this.tabPageContacts.SuspendLayout();
+            this.tabPageVendors.SuspendLayout();
+            this.tabPageParts.SuspendLayout();
+            this.tabPagePersonnel.SuspendLayout();
+            this.tabPageOptions.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip
@@ -74,19 +95,50 @@ namespace TelreRo.VehicleMaintenance
             // 
             // tabControlPages
             // 
+            this.tabControlPages.Controls.Add(this.tabPageVehicles);
+            this.tabControlPages.Controls.Add(this.tabPageFuelLog);
             this.tabControlPages.Controls.Add(this.tabPageServiceTemplates);
+            this.tabControlPages.Controls.Add(this.tabPageContacts);
+            this.tabControlPages.Controls.Add(this.tabPageVendors);
+            this.tabControlPages.Controls.Add(this.tabPageParts);
+            this.tabControlPages.Controls.Add(this.tabPagePersonnel);
+            this.tabControlPages.Controls.Add(this.tabPageOptions);
             this.tabControlPages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPages.Location = new System.Drawing.Point(0, 24);
             this.tabControlPages.Name = "tabControlPages";
             this.tabControlPages.SelectedIndex = 0;
-            this.tabControlPages.Size = new System.Drawing.Size(800, 576);
+            this.tabControlPages.Size = new System.Drawing.Size(1000, 676);
             this.tabControlPages.TabIndex = 1;
+            this.tabControlPages.SelectedIndexChanged += new System.EventHandler(this.tabControlPages_SelectedIndexChanged);
+            // 
+            // tabPageVehicles
+            // 
+            this.tabPageVehicles.Controls.Add(this.vehicleView);
+            this.tabPageVehicles.Name = "tabPageVehicles";
+            this.tabPageVehicles.Text = "Vehicles";
+            this.tabPageVehicles.UseVisualStyleBackColor = true;
+            // 
+            // vehicleView
+            // 
+            this.vehicleView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vehicleView.Name = "vehicleView";
+            // 
+            // tabPageFuelLog
+            // 
+            this.tabPageFuelLog.Controls.Add(this.fuelLogView);
+            this.tabPageFuelLog.Name = "tabPageFuelLog";
+            this.tabPageFuelLog.Text = "Fuel Log";
+            this.tabPageFuelLog.UseVisualStyleBackColor = true;
+            // 
+            // fuelLogView
+            // 
+            this.fuelLogView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.fuelLogView.Name = "fuelLogView";
             // 
             // tabPageServiceTemplates
             // 
             this.tabPageServiceTemplates.Controls.Add(this.serviceTemplatesView);
             this.tabPageServiceTemplates.Name = "tabPageServiceTemplates";
-            this.tabPageServiceTemplates.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageServiceTemplates.Text = "Service Templates";
             this.tabPageServiceTemplates.UseVisualStyleBackColor = true;
             // 
@@ -94,13 +146,72 @@ namespace TelreRo.VehicleMaintenance
             // 
             this.serviceTemplatesView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.serviceTemplatesView.Name = "serviceTemplatesView";
-            this.serviceTemplatesView.TabIndex = 0;
+            // 
+            // tabPageContacts
+            // 
+            this.tabPageContacts.Controls.Add(this.contactView);
+            this.tabPageContacts.Name = "tabPageContacts";
+            this.tabPageContacts.Text = "Contacts";
+            this.tabPageContacts.UseVisualStyleBackColor = true;
+            // 
+            // contactView
+            // 
+            this.contactView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contactView.Name = "contactView";
+            // 
+            // tabPageVendors
+            // 
+            this.tabPageVendors.Controls.Add(this.vendorsView);
+            this.tabPageVendors.Name = "tabPageVendors";
+            this.tabPageVendors.Text = "Vendors";
+            this.tabPageVendors.UseVisualStyleBackColor = true;
+            // 
+            // vendorsView
+            // 
+            this.vendorsView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vendorsView.Name = "vendorsView";
+            // 
+            // tabPageParts
+            // 
+            this.tabPageParts.Controls.Add(this.partView);
+            this.tabPageParts.Name = "tabPageParts";
+            this.tabPageParts.Text = "Parts";
+            this.tabPageParts.UseVisualStyleBackColor = true;
+            // 
+            // partView
+            // 
+            this.partView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.partView.Name = "partView";
+            // 
+            // tabPagePersonnel
+            // 
+            this.tabPagePersonnel.Controls.Add(this.personnelView);
+            this.tabPagePersonnel.Name = "tabPagePersonnel";
+            this.tabPagePersonnel.Text = "Personnel";
+            this.tabPagePersonnel.UseVisualStyleBackColor = true;
+            // 
+            // personnelView
+            // 
+            this.personnelView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.personnelView.Name = "personnelView";
+            // 
+            // tabPageOptions
+            // 
+            this.tabPageOptions.Controls.Add(this.optionsView);
+            this.tabPageOptions.Name = "tabPageOptions";
+            this.tabPageOptions.Text = "Options";
+            this.tabPageOptions.UseVisualStyleBackColor = true;
+            // 
+            // optionsView
+            // 
+            this.optionsView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.optionsView.Name = "optionsView";
             // 
             // MainView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.tabControlPages);
             this.Controls.Add(this.menuStrip);
             this.MainMenuStrip = this.menuStrip;
@@ -108,9 +219,16 @@ namespace TelreRo.VehicleMaintenance
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Vehicle Manager";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainView_FormClosing);
-            this.menuStrip.ResumeLayout(false);
+            this.tabPageVehicles.ResumeLayout(false);
+            this.tabPageFuelLog.ResumeLayout(false);
             this.tabPageServiceTemplates.ResumeLayout(false);
+            this.tabPageContacts.ResumeLayout(false);
+            this.tabPageVendors.ResumeLayout(false);
+            this.tabPageParts.ResumeLayout(false);
+            this.tabPagePersonnel.ResumeLayout(false);
+            this.tabPageOptions.ResumeLayout(false);
             this.tabControlPages.ResumeLayout(false);
+            this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -123,7 +241,21 @@ namespace TelreRo.VehicleMaintenance
         private System.Windows.Forms.ToolStripMenuItem menuItemDatabaseSecurity;
         private System.Windows.Forms.ToolStripMenuItem menuItemClearPassword;
         private System.Windows.Forms.TabControl tabControlPages;
+        private System.Windows.Forms.TabPage tabPageVehicles;
+        private TelreRo.VehicleMaintenance.VehicleView vehicleView;
+        private System.Windows.Forms.TabPage tabPageFuelLog;
+        private TelreRo.VehicleMaintenance.UserControls.FuelLogView fuelLogView;
         private System.Windows.Forms.TabPage tabPageServiceTemplates;
         private TelreRo.VehicleMaintenance.UserControls.ServiceTemplatesView serviceTemplatesView;
+        private System.Windows.Forms.TabPage tabPageContacts;
+        private TelreRo.VehicleMaintenance.UserControls.ContactView contactView;
+        private System.Windows.Forms.TabPage tabPageVendors;
+        private TelreRo.VehicleMaintenance.VendorsView vendorsView;
+        private System.Windows.Forms.TabPage tabPageParts;
+        private TelreRo.VehicleMaintenance.PartView partView;
+        private System.Windows.Forms.TabPage tabPagePersonnel;
+        private TelreRo.VehicleMaintenance.UserControls.PersonnelView personnelView;
+        private System.Windows.Forms.TabPage tabPageOptions;
+        private TelreRo.VehicleMaintenance.OptionsView optionsView;
     }
 }

@@ -10,13 +10,36 @@ namespace TelreRo.VehicleMaintenance
     {
         public static event EventHandler MainFormClosing;
 
+        private PersonnelPresenter personnelPresenter;
+
         public MainView()
         {
             InitializeComponent();
 
+            ViewManager.OptionsView = this.optionsView;
+            ViewManager.VehicleView = this.vehicleView;
+            ViewManager.FuelLogView = this.fuelLogView;
             ViewManager.ServiceTemplatesView = this.serviceTemplatesView;
 
+            new VehiclePresenter(null);
+            new ServiceSchedulePresenter();
+            new ServiceHistoryPresenter();
+            new FuelLogPresenter();
+            new VehiclePartPresenter();
             new ServiceTemplatePresenter();
+
+            new ContactPresenter(this.contactView);
+            new VendorPresenter(this.vendorsView);
+            new PartPresenter(this.partView);
+            this.personnelPresenter = new PersonnelPresenter(this.personnelView);
+        }
+
+        private void tabControlPages_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.tabControlPages.SelectedTab == this.tabPagePersonnel)
+            {
+                this.personnelPresenter.ShowView();
+            }
         }
 
         private void MainView_FormClosing(object sender, FormClosingEventArgs e)
