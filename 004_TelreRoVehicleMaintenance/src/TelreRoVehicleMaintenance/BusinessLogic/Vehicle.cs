@@ -28,11 +28,12 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         #region Constructors
 
         /// <summary>
-        /// Creates a new vehicle, not yet saved
+        /// Creates a new vehicle, not yet saved, active as an imported one is
         /// </summary>
         public Vehicle()
         {
             this.AddNew();
+            this.STATUS = 1;
         }
 
         /// <summary>
