@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleManager.BLL;
 using TelreRo.VehicleMaintenance;
@@ -11,11 +10,10 @@ using Xunit;
 
 namespace VehicleManager.Tests
 {
-	// The fuel log page, driven through its controls as MainView joins it, on a fresh database.
+	// The fuel log page, driven through its controls on the shared main window, on a fresh database.
 	public class FuelLogPageTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();
-		private readonly MainView mainView;
 
 		public FuelLogPageTests()
 		{
@@ -23,15 +21,8 @@ namespace VehicleManager.Tests
 			File.Delete(Path.Combine(Application.StartupPath, "license.lic"));
 			EntryPoint.InitializeLicense();
 			DatabaseSecurity.Mode = SecurityMode.Modify;
-			// Presenters hook static model events and are never unhooked, so the tests share one window.
-			mainView = Application.OpenForms.OfType<MainView>().FirstOrDefault();
-			if (mainView == null)
-			{
-				mainView = new MainView();
-				mainView.Show();
-			}
+			Window.ShowPage("tabControlPages", "tabPageFuelLog");
 			ViewManager.VehicleView.LoadAllVehicles();
-			showPage("tabPageFuelLog");
 		}
 
 		public void Dispose()
@@ -39,90 +30,77 @@ namespace VehicleManager.Tests
 			database.Dispose();
 		}
 
-		private static Control page
+		private static TabPage page
 		{
-			get { return (Control)ViewManager.FuelLogView; }
-		}
-
-		private static T find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true).Single();
-		}
-
-		private static void click(Control parent, string name)
-		{
-			find<Button>(parent, name).PerformClick();
-			Application.DoEvents();
+			get { return Window.Find<TabPage>("tabPageFuelLog"); }
 		}
 
 		// a vehicle saved on the vehicles page, then the fuel log page shown
-		private void addVehicle()
+		private static void addVehicle()
 		{
-			TabPage details = find<TabPage>(mainView, "tabPageDetails");
-			showPage("tabPageVehicles");
-			click(details, "buttonNew");
-			find<TextBox>(details, "textBoxVehicleNumber").Text = "V1";
-			find<TextBox>(details, "textBoxMake").Text = "Ford";
-			find<TextBox>(details, "textBoxModel").Text = "Focus";
-			find<TextBox>(details, "textBoxModelYear").Text = "2015";
-			click(details, "buttonSave");
-			showPage("tabPageFuelLog");
-		}
-
-		private void showPage(string name)
-		{
-			find<TabControl>(mainView, "tabControlPages").SelectedTab = find<TabPage>(mainView, name);
-			Application.DoEvents();
+			TabPage details = Window.Find<TabPage>("tabPageDetails");
+			Window.ShowPage("tabControlPages", "tabPageVehicles");
+			Window.Click(details, "buttonNew");
+			Window.Find<TextBox>(details, "textBoxVehicleNumber").Text = "V1";
+			Window.Find<TextBox>(details, "textBoxMake").Text = "Ford";
+			Window.Find<TextBox>(details, "textBoxModel").Text = "Focus";
+			Window.Find<TextBox>(details, "textBoxModelYear").Text = "2015";
+			Window.Click(details, "buttonSave");
+			Window.ShowPage("tabControlPages", "tabPageFuelLog");
 		}
 
 		private static void type(string box, float value)
 		{
-			find<TextBox>(page, box).Text = value.ToString(CultureInfo.CurrentCulture);
+			Window.Find<TextBox>(page, box).Text = value.ToString(CultureInfo.CurrentCulture);
 		}
 
 		private static void enter(int day, float endOdometer, float volume, float total, bool complete)
 		{
-			find<DateTimePicker>(page, "dateTimePickerFillupDate").Value = new DateTime(2024, 3, day);
+			Window.Find<DateTimePicker>(page, "dateTimePickerFillupDate").Value = new DateTime(2024, 3, day);
 			type("textBoxEndOdometer", endOdometer);
 			type("textBoxVolume", volume);
 			type("textBoxTotal", total);
-			find<CheckBox>(page, "checkBoxCompleteFillUp").Checked = complete;
-			click(page, "buttonSave");
+			Window.Find<CheckBox>(page, "checkBoxCompleteFillUp").Checked = complete;
+			Window.Click(page, "buttonSave");
 		}
 
 		private static void addFillUp(int day, float beginOdometer, float endOdometer, float volume, float total, bool complete)
 		{
-			click(page, "buttonNew");
+			Window.Click(page, "buttonNew");
 			type("textBoxBeginOdometer", beginOdometer);
 			enter(day, endOdometer, volume, total, complete);
 		}
 
 		private static ListView entries
 		{
-			get { return find<ListView>(page, "listViewEntries"); }
+			get { return Window.Find<ListView>(page, "listViewEntries"); }
 		}
 
 		// chooses the units on the options page, as a user does, and comes back to the fuel log page
-		private void chooseUnits(string odometer, string volume, string efficiency, string currency)
+		private static void chooseUnits(string odometer, string volume, string efficiency, string currency)
 		{
-			showPage("tabPageOptions");
+			Window.ShowPage("tabControlPages", "tabPageOptions");
 			select("comboBoxOdometer", odometer);
 			select("comboBoxVolume", volume);
 			select("comboBoxEfficiency", efficiency);
 			select("comboBoxCurrency", currency);
 		}
 
-		private void select(string comboBox, string description)
+		// Another unit first: the combo may show the unit already, left by an earlier test, while the efficiency
+		// calculator's units, kept for the whole run, were set elsewhere; only a change makes the choice.
+		private static void select(string comboBox, string description)
 		{
-			ComboBox combo = find<ComboBox>(mainView, comboBox);
-			combo.SelectedItem = combo.Items.Cast<UnitOfMeasure>().Single(unit => unit.Description == description);
+			ComboBox combo = Window.Find<ComboBox>(comboBox);
+			UnitOfMeasure unit = combo.Items.Cast<UnitOfMeasure>().Single(item => item.Description == description);
+			combo.SelectedItem = combo.Items.Cast<UnitOfMeasure>().First(item => item != unit);
+			combo.SelectedItem = unit;
 			Application.DoEvents();
 		}
 
 		private static void assertTotals(string cost, string efficiency)
 		{
-			Assert.Equal("Total Fuel Cost: " + cost, find<Label>(page, "labelTotalFuelCost").Text);
-			Assert.Equal("Average Fuel Efficiency: " + efficiency, find<Label>(page, "labelAverageFuelEfficiency").Text);
+			Assert.Equal("Total Fuel Cost: " + cost, Window.Find<Label>(page, "labelTotalFuelCost").Text);
+			Assert.Equal("Average Fuel Efficiency: " + efficiency, Window.Find<Label>(page, "labelAverageFuelEfficiency").Text);
 		}
 
 		private static FUELLOG savedFillUps()
@@ -130,36 +108,6 @@ namespace VehicleManager.Tests
 			FUELLOG saved = new FUELLOG();
 			saved.LoadAll();
 			return saved;
-		}
-
-		// Runs the action and closes the message box it shows, returning that box's caption and text.
-		private string closeMessageBoxShownBy(Action action)
-		{
-			string shown = null;
-			Timer timer = new Timer { Interval = 100 };
-			timer.Tick += (sender, e) =>
-			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-				{
-					if (form != mainView && form.Modal)
-					{
-						// Mono's message box draws its text itself, keeping it in a field
-						shown = form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-						form.Close();
-					}
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Stop();
-				timer.Dispose();
-			}
-			return shown;
 		}
 
 		[Fact]
@@ -192,16 +140,16 @@ namespace VehicleManager.Tests
 
 			entries.Items[0].Selected = true;
 			Application.DoEvents();
-			Assert.Equal("1300", find<TextBox>(page, "textBoxEndOdometer").Text);
+			Assert.Equal("1300", Window.Find<TextBox>(page, "textBoxEndOdometer").Text);
 			enter(1, 1400, 12, 40, true);
-			Assert.Equal("400", find<TextBox>(page, "textBoxOdometerChange").Text);
+			Assert.Equal("400", Window.Find<TextBox>(page, "textBoxOdometerChange").Text);
 			Assert.Equal(400f, new FuelLog(first).OdometerChange);
 			// 400 + 200 miles on 12 + 8 US gallons
 			assertTotals("$65.00", "30 MPG");
 
 			entries.Items[1].Selected = true;
 			Application.DoEvents();
-			click(page, "buttonDelete");
+			Window.Click(page, "buttonDelete");
 			Assert.Equal(1, entries.Items.Count);
 			Assert.Equal(1, savedFillUps().RowCount);
 			assertTotals("$40.00", "33.3 MPG");
@@ -212,11 +160,11 @@ namespace VehicleManager.Tests
 		{
 			// the only vehicle is deleted again
 			addVehicle();
-			showPage("tabPageVehicles");
-			click(find<TabPage>(mainView, "tabPageDetails"), "buttonDelete");
-			showPage("tabPageFuelLog");
+			Window.ShowPage("tabControlPages", "tabPageVehicles");
+			Window.Click(Window.Find<TabPage>("tabPageDetails"), "buttonDelete");
+			Window.ShowPage("tabControlPages", "tabPageFuelLog");
 
-			string message = closeMessageBoxShownBy(() => click(page, "buttonNew"));
+			string message = Window.CloseMessageBoxShownBy(() => Window.Click(page, "buttonNew"));
 
 			Assert.Contains("Please Save at least one vehicle", message);
 		}
@@ -234,9 +182,9 @@ namespace VehicleManager.Tests
 				fillUp.Update();
 			}
 
-			click(page, "buttonNew");
+			Window.Click(page, "buttonNew");
 			type("textBoxBeginOdometer", 100);
-			string message = closeMessageBoxShownBy(() => enter(28, 200, 5, 10, true));
+			string message = Window.CloseMessageBoxShownBy(() => enter(28, 200, 5, 10, true));
 
 			Assert.StartsWith("Trial limit reached", message);
 			Assert.Equal(EntryPoint.TrialRecordLimit, savedFillUps().RowCount);
