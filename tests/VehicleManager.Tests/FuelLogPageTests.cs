@@ -35,12 +35,13 @@ namespace VehicleManager.Tests
 			get { return Window.Find<TabPage>("tabPageFuelLog"); }
 		}
 
-		// a vehicle saved on the vehicles page, then the fuel log page shown
-		private static void addVehicle()
+		// a vehicle in the given odometer unit saved on the vehicles page, then the fuel log page shown
+		private static void addVehicle(string odometerUnit)
 		{
 			TabPage details = Window.Find<TabPage>("tabPageDetails");
 			Window.ShowPage("tabControlPages", "tabPageVehicles");
 			Window.Click(details, "buttonNew");
+			select(Window.Find<ComboBox>(details, "comboBoxOdometerUnit"), odometerUnit);
 			Window.Find<TextBox>(details, "textBoxVehicleNumber").Text = "V1";
 			Window.Find<TextBox>(details, "textBoxMake").Text = "Ford";
 			Window.Find<TextBox>(details, "textBoxModel").Text = "Focus";
@@ -86,14 +87,18 @@ namespace VehicleManager.Tests
 			select("comboBoxCurrency", currency);
 		}
 
-		// Another unit first: the combo may show the unit already, left by an earlier test, while the efficiency
-		// calculator's units, kept for the whole run, were set elsewhere; only a change makes the choice.
 		private static void select(string comboBox, string description)
 		{
 			ComboBox combo = Window.Find<ComboBox>(comboBox);
-			UnitOfMeasure unit = combo.Items.Cast<UnitOfMeasure>().Single(item => item.Description == description);
-			combo.SelectedItem = combo.Items.Cast<UnitOfMeasure>().First(item => item != unit);
-			combo.SelectedItem = unit;
+			select(combo, combo.Items.Cast<UnitOfMeasure>().Single(unit => unit.Description == description));
+		}
+
+		// Another item first: the combo may show the item already, left by an earlier test, while the efficiency
+		// calculator's units, kept for the whole run, were set elsewhere; only a change makes the choice.
+		private static void select(ComboBox combo, object item)
+		{
+			combo.SelectedItem = combo.Items.Cast<object>().First(other => !other.Equals(item));
+			combo.SelectedItem = item;
 			Application.DoEvents();
 		}
 
@@ -114,7 +119,7 @@ namespace VehicleManager.Tests
 		public void ThreeFillUpsOnePartialGiveTheTotalCostAndTheAverageEfficiencyOfTheCompleteOnes()
 		{
 			chooseUnits("Kilometres", "Litres", "Litres Per 100 Kilometres", "Euro");
-			addVehicle();
+			addVehicle("Kilometres");
 			addFillUp(1, 1000, 1300, 24, 30, true);
 			addFillUp(8, 1300, 1500, 16, 25, true);
 			addFillUp(15, 1500, 1600, 5, 16, false);
@@ -130,10 +135,21 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void TheEfficiencyIsWorkedOutFromTheVehiclesOwnOdometerUnit()
+		{
+			chooseUnits("Kilometres", "Litres", "Litres Per 100 Kilometres", "Euro");
+			addVehicle("Miles");
+			addFillUp(1, 0, 500, 40, 50, true);
+
+			// 500 miles are 804.7 km
+			assertTotals("\u20ac50.00", "5 L/100km");
+		}
+
+		[Fact]
 		public void AFillUpIsEditedAndAnotherDeletedWithTheListAndTotalsFollowing()
 		{
 			chooseUnits("Miles", "US Gallons", "Miles Per US Gallon", "Dollar");
-			addVehicle();
+			addVehicle("Miles");
 			addFillUp(1, 1000, 1300, 10, 30, true);
 			addFillUp(8, 1300, 1500, 8, 25, true);
 			int first = (int)entries.Items[0].Tag;
@@ -159,7 +175,7 @@ namespace VehicleManager.Tests
 		public void ANewFillUpWithNoVehicleSavedAsksForAVehicle()
 		{
 			// the only vehicle is deleted again
-			addVehicle();
+			addVehicle("Miles");
 			Window.ShowPage("tabControlPages", "tabPageVehicles");
 			Window.Click(Window.Find<TabPage>("tabPageDetails"), "buttonDelete");
 			Window.ShowPage("tabControlPages", "tabPageFuelLog");
@@ -172,7 +188,7 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void TheTrialLimitRefusesOneMoreFillUp()
 		{
-			addVehicle();
+			addVehicle("Miles");
 			for (int i = 0; i < EntryPoint.TrialRecordLimit; i++)
 			{
 				FuelLog fillUp = new FuelLog();

@@ -487,6 +487,7 @@ namespace TelreRo.VehicleMaintenance
                 return;
             }
             UnitOfMeasure.DefaultOdometerUnit = new UnitOfMeasure("Odometer", comboBoxOdometerUnit.Text);
+            FuelEfficiencyCalculator.UpdateEfficiencyUnit(UnitOfMeasure.DefaultOdometerUnit, UnitOfMeasure.DefaultEfficiencyUnit);
             raise(SelectedOdometerUnitChanged, this);
         }
 
