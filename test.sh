@@ -7,7 +7,10 @@ dotnet build tests/VehicleManager.Tests/VehicleManager.Tests.csproj -nologo -v:q
 cd tests/VehicleManager.Tests/bin/Debug
 export TMPDIR="$(mktemp -d)"
 set +e
-xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+# The runner's folder is Application.StartupPath, where the program keeps license.lic: a copy of the runner here
+# keeps each checkout's licence file to itself.
+cp "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.* .
+xvfb-run -a mono xunit.console.exe \
 	VehicleManager.Tests.dll -parallel none -xml results.xml "$@" | tee output.txt
 status=${PIPESTATUS[0]}
 rm -rf "$TMPDIR"

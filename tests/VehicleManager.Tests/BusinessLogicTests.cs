@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.BusinessLogic.Schedule;
 using TelreRo.VehicleMaintenance.DataAccess;
@@ -163,12 +162,13 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
-		public void NewServiceItemIsSavedAndListedInTheApplicationModel()
+		public void NewServiceItemIsSavedAndListedByANewServiceItemCollection()
 		{
 			int id = newServiceItem("Every 2 Years");
 			Assert.True(id > 0);
 			Assert.Equal("Every 2 Years", new ServiceItem(id).FrequencyTime);
-			Assert.True(ApplicationModel.CurrentServiceItems.Contains(new ServiceItem(id)));
+			// as ApplicationModel.CurrentServiceItems is filled when the program starts
+			Assert.True(new ServiceItemCollection(true).Contains(new ServiceItem(id)));
 		}
 
 		[Fact]

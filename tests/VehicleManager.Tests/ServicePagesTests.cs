@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.Common;
@@ -19,20 +19,16 @@ namespace VehicleManager.Tests
 	// through their controls as MainView joins them.
 	public class ServicePagesTests
 	{
-		private static MainView mainView;
-
 		public ServicePagesTests()
 		{
 			new TestDatabase();
 			// the 005 data sets work on the database of the last one made
 			new ServiceItemDataSet().Dispose();
 			DatabaseSecurity.Mode = SecurityMode.Modify;
+			// a trial licence on a new machine
+			File.Delete(Path.Combine(Application.StartupPath, "license.lic"));
 			EntryPoint.InitializeLicense();
-			if (mainView == null)
-			{
-				mainView = Application.OpenForms.OfType<MainView>().FirstOrDefault() ?? new MainView();
-				mainView.Show();
-			}
+			Window.MainView.Show();
 			// nothing of an earlier test's database stays selected
 			ViewManager.VehicleView.LoadAllVehicles();
 			// the service items of an earlier test's database
@@ -44,14 +40,13 @@ namespace VehicleManager.Tests
 			vehicle.MAKE = "Ford";
 			vehicle.MODEL = "Focus";
 			vehicle.MODELYEAR = 2015;
-			vehicle.STATUS = 1;
 			vehicle.ODOMETERREADING = 1000;
 			vehicle.ODOMETERUNIT = "Miles";
 			vehicle.LICENSERENEWAL = vehicle.INSURANCEDUEDATE = DateTime.Today;
 			vehicle.INSURANCEPREMIUM = 0;
 			vehicle.Update();
 			ViewManager.VehicleView.LoadAllVehicles();
-			showPage("tabControlPages", "tabPageVehicles");
+			Window.ShowPage("tabControlPages", "tabPageVehicles");
 		}
 
 		private static Control schedule
@@ -64,82 +59,38 @@ namespace VehicleManager.Tests
 			get { return ViewManager.VehicleView.ServiceHistoryView; }
 		}
 
-		private static T find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true).Single();
-		}
-
-		private static void click(Control parent, string name)
-		{
-			find<Button>(parent, name).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void showPage(string tabControl, string page)
-		{
-			find<TabControl>(mainView, tabControl).SelectedTab = find<TabPage>(mainView, page);
-			Application.DoEvents();
-		}
-
-		// Runs the action, answering the modal forms it opens, in order, with the given answers.
-		private static void answering(Action action, params Action<Form>[] answers)
-		{
-			Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-			Form answered = null;
-			Timer timer = new Timer { Interval = 100 };
-			timer.Tick += (sender, e) =>
-			{
-				Form top = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
-				if (top != null && top != answered && queue.Count > 0)
-				{
-					answered = top;
-					top.BeginInvoke(queue.Dequeue(), top);
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Dispose();
-			}
-			Assert.Empty(queue);
-		}
-
 		// The answer to NewServiceItemForm: the item's frequencies, then OK.
 		private static Action<Form> newServiceItem(string timeFrequency, string odometerFrequency)
 		{
 			return form =>
 			{
-				find<ComboBox>(form, "comboBoxTimeFrequency").Text = timeFrequency;
-				find<TextBox>(form, "textBoxOdometerFrequency").Text = odometerFrequency;
-				click(form, "buttonOK");
+				Window.Find<ComboBox>(form, "comboBoxTimeFrequency").Text = timeFrequency;
+				Window.Find<TextBox>(form, "textBoxOdometerFrequency").Text = odometerFrequency;
+				Window.Click(form, "buttonOK");
 			};
 		}
 
 		private static void logService(string serviceItem, DateTime date, string odometer, params Action<Form>[] answers)
 		{
-			showPage("tabControlVehicle", "tabPageServiceHistory");
-			click(history, "buttonNew");
-			find<ComboBox>(history, "comboBoxServiceItem").Text = serviceItem;
-			find<DateTimePicker>(history, "dateTimePickerCompletion").Value = date;
-			find<TextBox>(history, "textBoxOdometer").Text = odometer;
-			answering(() => click(history, "buttonSave"), answers);
+			Window.ShowPage("tabControlVehicle", "tabPageServiceHistory");
+			Window.Click(history, "buttonNew");
+			Window.Find<ComboBox>(history, "comboBoxServiceItem").Text = serviceItem;
+			Window.Find<DateTimePicker>(history, "dateTimePickerCompletion").Value = date;
+			Window.Find<TextBox>(history, "textBoxOdometer").Text = odometer;
+			Window.Answering(() => Window.Click(history, "buttonSave"), answers);
 		}
 
 		private static void newSchedule(string serviceItem, params Action<Form>[] answers)
 		{
-			showPage("tabControlVehicle", "tabPageServiceSchedule");
-			click(schedule, "buttonNew");
+			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
+			Window.Click(schedule, "buttonNew");
 			typeServiceItem(serviceItem);
-			answering(() => click(schedule, "buttonSave"), answers);
+			Window.Answering(() => Window.Click(schedule, "buttonSave"), answers);
 		}
 
 		private static void typeServiceItem(string serviceItem)
 		{
-			ComboBox items = find<ComboBox>(schedule, "comboBoxServiceItem");
+			ComboBox items = Window.Find<ComboBox>(schedule, "comboBoxServiceItem");
 			int index = items.FindStringExact(serviceItem);
 			if (index >= 0)
 			{
@@ -161,7 +112,7 @@ namespace VehicleManager.Tests
 
 		private static ListView list(Control view)
 		{
-			return find<ListView>(view, "listViewEntries");
+			return Window.Find<ListView>(view, "listViewEntries");
 		}
 
 		[Fact]
@@ -171,8 +122,8 @@ namespace VehicleManager.Tests
 
 			newSchedule("Oil change");
 
-			Assert.Equal(new DateTime(2024, 7, 10), find<DateTimePicker>(schedule, "dateTimePickerNextDue").Value.Date);
-			Assert.Equal("6200", find<TextBox>(schedule, "textBoxNextDueOdometer").Text);
+			Assert.Equal(new DateTime(2024, 7, 10), Window.Find<DateTimePicker>(schedule, "dateTimePickerNextDue").Value.Date);
+			Assert.Equal("6200", Window.Find<TextBox>(schedule, "textBoxNextDueOdometer").Text);
 			ServiceScheduleWithStatus saved = savedSchedules();
 			Assert.Equal(1, saved.RowCount);
 			Assert.Equal(new DateTime(2024, 7, 10), saved.NEXTDUEDATE);
@@ -182,19 +133,19 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void CompletingTickedSchedulesLogsThemAndRollsThemForward()
 		{
-			showPage("tabControlVehicle", "tabPageServiceSchedule");
-			click(schedule, "buttonNew");
+			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
+			Window.Click(schedule, "buttonNew");
 			typeServiceItem("Tyre rotation");
-			find<ComboBox>(schedule, "comboBoxServiceDue").Text = "Every 3 Months";
-			find<TextBox>(schedule, "textBoxOdometerFrequency").Text = "3000";
-			answering(() => click(schedule, "buttonSave"), form => click(form, "buttonOK"));
+			Window.Find<ComboBox>(schedule, "comboBoxServiceDue").Text = "Every 3 Months";
+			Window.Find<TextBox>(schedule, "textBoxOdometerFrequency").Text = "3000";
+			Window.Answering(() => Window.Click(schedule, "buttonSave"), form => Window.Click(form, "buttonOK"));
 			list(schedule).Items[0].Checked = true;
 
-			answering(() => click(schedule, "buttonComplete"), form =>
+			Window.Answering(() => Window.Click(schedule, "buttonComplete"), form =>
 			{
-				find<DateTimePicker>(form, "dateTimePickerCompletion").Value = new DateTime(2024, 5, 2);
-				find<TextBox>(form, "textBoxOdometer").Text = "2500";
-				click(form, "buttonOK");
+				Window.Find<DateTimePicker>(form, "dateTimePickerCompletion").Value = new DateTime(2024, 5, 2);
+				Window.Find<TextBox>(form, "textBoxOdometer").Text = "2500";
+				Window.Click(form, "buttonOK");
 			});
 
 			ServiceScheduleWithStatus saved = savedSchedules();
@@ -210,12 +161,12 @@ namespace VehicleManager.Tests
 		public void TheTotalOfAServiceLoggedWithTwoExpenseLinesIsShown()
 		{
 			logService("Brakes", new DateTime(2024, 3, 1), "1500", newServiceItem("Yearly", "12000"));
-			DataGridView expenses = find<DataGridView>(history, "dataGridViewExpenses");
+			DataGridView expenses = Window.Find<DataGridView>(history, "dataGridViewExpenses");
 
 			// the materials bought for the service have no part in the parts list
 			foreach (string[] line in new[] { new[] { "Labor", "2", "40" }, new[] { "Materials", "3", "10" } })
 			{
-				click(history, "buttonAddExpense");
+				Window.Click(history, "buttonAddExpense");
 				DataGridViewRow row = expenses.Rows[expenses.Rows.Count - 1];
 				row.Cells["columnExpenseType"].Value = line[0];
 				row.Cells["columnQuantity"].Value = line[1];
@@ -223,7 +174,7 @@ namespace VehicleManager.Tests
 			}
 
 			Assert.Equal(110, new EXPENSE().TotalExpenses(ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
-			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 110.0), find<Label>(history, "labelTotalExpenses").Text);
+			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 110.0), Window.Find<Label>(history, "labelTotalExpenses").Text);
 			Assert.Equal(2, new ExpenseCollection(ViewManager.VehicleView.ServiceHistoryView.SelectedServiceLogEntryID).Count);
 		}
 
@@ -248,15 +199,15 @@ namespace VehicleManager.Tests
 			ServiceTemplatePresenter.loadViewFromModel(null, null);
 
 			Control templates = (Control)ViewManager.ServiceTemplatesView;
-			showPage("tabControlPages", "tabPageServiceTemplates");
-			find<TextBox>(templates, "textBoxFrequencyOdometer").Text = "7000";
-			click(templates, "buttonSave");
-			showPage("tabControlPages", "tabPageVehicles");
-			showPage("tabControlVehicle", "tabPageServiceSchedule");
-			LinkLabel apply = find<LinkLabel>(schedule, "linkLabelApplyTemplate");
-			answering(() => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+			Window.ShowPage("tabControlPages", "tabPageServiceTemplates");
+			Window.Find<TextBox>(templates, "textBoxFrequencyOdometer").Text = "7000";
+			Window.Click(templates, "buttonSave");
+			Window.ShowPage("tabControlPages", "tabPageVehicles");
+			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
+			LinkLabel apply = Window.Find<LinkLabel>(schedule, "linkLabelApplyTemplate");
+			Window.Answering(() => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
 				.Invoke(apply, new object[] { new LinkLabelLinkClickedEventArgs(apply.Links[0]) }),
-				form => click(form, "buttonOK"));
+				form => Window.Click(form, "buttonOK"));
 
 			Assert.Equal(2, list(schedule).Items.Count);
 			Assert.Equal(new long[] { 5000, 7000 }, savedSchedules().DefaultView.Cast<DataRowView>().Select(row => (long)row["ODOMETERFREQUENCY"]).OrderBy(frequency => frequency));
@@ -274,8 +225,9 @@ namespace VehicleManager.Tests
 			}
 			schedules.Save();
 
-			newSchedule("Wash", form => form.Close());
+			string message = Window.CloseMessageBoxShownBy(() => newSchedule("Wash"));
 
+			Assert.StartsWith("Trial limit reached", message);
 			Assert.Equal(EntryPoint.TrialRecordLimit, savedSchedules().RowCount);
 		}
 	}
