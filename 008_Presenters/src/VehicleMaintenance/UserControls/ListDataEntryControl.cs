@@ -171,6 +171,18 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         #region Event handlers
 
+        // Mono lays out a list changed while it is hidden without its column headers (a service logged with a
+        // new item to schedule fills the schedule list on another tab), so the list is laid out again when shown
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (this.Visible)
+            {
+                this.listViewEntries.BeginUpdate();
+                this.listViewEntries.EndUpdate();
+            }
+        }
+
         private void listViewEntries_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.selecting)
