@@ -790,8 +790,8 @@ namespace TelreRo.VehicleMaintenance.Presenters
             serviceschedule.ServiceItemId = newitem.ServiceItemId;
             serviceschedule.CalendarFrequency = newitem.FrequencyTime;
             serviceschedule.ServiceItem = newitem.Description;
-            serviceschedule.NextDueDate = ViewManager.VehicleView.ServiceScheduleView.NextDueDate;
-            serviceschedule.NextDueOdometer = ViewManager.VehicleView.ServiceScheduleView.NextDueOdometer;
+            serviceschedule.NextDueDate = SERVICESCHEDULE.IncrementDate(ViewManager.VehicleView.ServiceHistoryView.CompletionDate, newitem.FrequencyTime);
+            serviceschedule.NextDueOdometer = (long)ViewManager.VehicleView.ServiceHistoryView.OdometerReading + Convert.ToInt64(newitem.FrequencyOdometer);
             serviceschedule.OdometerFrequency = Convert.ToInt64(newitem.FrequencyOdometer);
             serviceschedule.Vehicle = ViewManager.VehicleView.SelectedVehicle;
             serviceschedule.CalendarReminderFrequency = ViewManager.VehicleView.ServiceScheduleView.DateReminderSchedule.SummaryDateFrequency;

@@ -131,6 +131,20 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void AServiceLoggedWithANewItemToScheduleIsDueOneFrequencyAfterIt()
+		{
+			logService("Wipers", new DateTime(2024, 2, 1), "1500", form =>
+			{
+				Window.Find<CheckBox>(form, "checkBoxSchedule").Checked = true;
+				newServiceItem("Every 3 Months", "3000")(form);
+			});
+
+			ServiceScheduleWithStatus saved = savedSchedules();
+			Assert.Equal(new DateTime(2024, 5, 1), saved.NEXTDUEDATE);
+			Assert.Equal(4500, saved.NEXTDUEODOMETER);
+		}
+
+		[Fact]
 		public void CompletingTickedSchedulesLogsThemAndRollsThemForward()
 		{
 			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
