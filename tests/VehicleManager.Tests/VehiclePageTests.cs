@@ -12,21 +12,13 @@ namespace VehicleManager.Tests
 	// The vehicles page, its parts tab and the options page, driven through their controls as MainView joins them.
 	public class VehiclePageTests : IDisposable
 	{
-		// Presenters hook static model events and are never unhooked, so one window serves every test.
-		private static MainView mainView;
-
 		private readonly TestDatabase database = new TestDatabase();
 
 		public VehiclePageTests()
 		{
 			DatabaseSecurity.Mode = SecurityMode.Modify;
-			if (mainView == null)
-			{
-				mainView = new MainView();
-				mainView.Show();
-			}
+			Window.ShowPage("tabControlPages", "tabPageVehicles");
 			ViewManager.VehicleView.LoadAllVehicles();
-			showPage("tabControlPages", "tabPageVehicles");
 		}
 
 		public void Dispose()
@@ -34,38 +26,31 @@ namespace VehicleManager.Tests
 			database.Dispose();
 		}
 
-		private static T find<T>(string name) where T : Control
+		private static Control vehicleView
 		{
-			return find<T>(mainView, name);
+			get { return ViewManager.VehicleView; }
 		}
 
-		private static T find<T>(Control parent, string name) where T : Control
+		private static T find<T>(string name) where T : Control
 		{
-			return (T)parent.Controls.Find(name, true).Single();
+			return Window.Find<T>(vehicleView, name);
 		}
 
 		// the vehicle's buttons are on the details tab, the parts tab has buttons of the same names
 		private static void click(string name)
 		{
-			click(find<TabPage>("tabPageDetails"), name);
+			Window.Click(find<TabPage>("tabPageDetails"), name);
 		}
 
-		private static void click(Control parent, string name)
+		private static void showTab(string page)
 		{
-			find<Button>(parent, name).PerformClick();
-			Application.DoEvents();
-		}
-
-		private static void showPage(string tabControl, string page)
-		{
-			TabControl tabs = find<TabControl>(tabControl);
-			tabs.SelectedTab = find<TabPage>(page);
+			find<TabControl>("tabControlVehicle").SelectedTab = find<TabPage>(page);
 			Application.DoEvents();
 		}
 
 		private static void addVehicle(string number, string make, string model, string year)
 		{
-			showPage("tabControlVehicle", "tabPageDetails");
+			showTab("tabPageDetails");
 			click("buttonNew");
 			find<TextBox>("textBoxVehicleNumber").Text = number;
 			find<TextBox>("textBoxMake").Text = make;
@@ -77,35 +62,6 @@ namespace VehicleManager.Tests
 		private static ListView vehicleList
 		{
 			get { return find<ListView>("listViewVehicles"); }
-		}
-
-		// Runs the action and closes the message box it shows, returning that box's caption and text.
-		private static string closeMessageBoxShownBy(Action action)
-		{
-			string shown = null;
-			Timer timer = new Timer { Interval = 100 };
-			timer.Tick += (sender, e) =>
-			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-				{
-					if (form != mainView && form.Modal)
-					{
-						shown = form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
-						form.Close();
-					}
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Stop();
-				timer.Dispose();
-			}
-			return shown;
 		}
 
 		[Fact]
@@ -142,7 +98,7 @@ namespace VehicleManager.Tests
 			find<TextBox>("textBoxModelYear").Text = "late";
 			find<TextBox>("textBoxMake").Text = "Mazda";
 
-			string message = closeMessageBoxShownBy(() => click("buttonSave"));
+			string message = Window.CloseMessageBoxShownBy(() => click("buttonSave"));
 
 			Assert.StartsWith("Incorrect format - Model Year", message);
 			Vehicle saved = new Vehicle(id);
@@ -154,14 +110,14 @@ namespace VehicleManager.Tests
 		public void APartWithANewVendorIsLinkedToTheVehicleAndUnlinked()
 		{
 			addVehicle("V1", "Ford", "Focus", "2015");
-			showPage("tabControlVehicle", "tabPageParts");
+			showTab("tabPageParts");
 			Control parts = ViewManager.VehicleView.VehiclePartView;
-			click(parts, "buttonNew");
-			find<ComboBox>(parts, "comboBoxPart").Text = "Oil filter";
-			find<ComboBox>(parts, "comboBoxVendor").Text = "Filters Ltd";
-			click(parts, "buttonSave");
+			Window.Click(parts, "buttonNew");
+			Window.Find<ComboBox>(parts, "comboBoxPart").Text = "Oil filter";
+			Window.Find<ComboBox>(parts, "comboBoxVendor").Text = "Filters Ltd";
+			Window.Click(parts, "buttonSave");
 
-			DataGridView grid = find<DataGridView>(parts, "dataGridViewEntries");
+			DataGridView grid = Window.Find<DataGridView>(parts, "dataGridViewEntries");
 			Assert.Single(grid.Rows);
 			DataRowView linked = (DataRowView)grid.Rows[0].DataBoundItem;
 			Assert.Equal("Oil filter", linked["PARTNAME"]);
@@ -171,7 +127,7 @@ namespace VehicleManager.Tests
 			Assert.Equal(1, vendor.RowCount);
 
 			grid.Rows[0].Selected = true;
-			click(parts, "buttonDelete");
+			Window.Click(parts, "buttonDelete");
 			Assert.Empty(grid.Rows);
 			VEHICLEPART links = new VEHICLEPART();
 			links.LoadAll();
@@ -186,15 +142,15 @@ namespace VehicleManager.Tests
 			ViewManager.OptionsView.VolumeOptionChanged += onVolume;
 			try
 			{
-				showPage("tabControlPages", "tabPageOptions");
-				select(find<ComboBox>("comboBoxOdometer"), "Hours");
-				select(find<ComboBox>("comboBoxVolume"), "Litres");
+				Window.ShowPage("tabControlPages", "tabPageOptions");
+				select("comboBoxOdometer", "Hours");
+				select("comboBoxVolume", "Litres");
 
 				Assert.Equal("Litres", ((UnitOfMeasure)sender).Description);
 				Assert.Equal("Litres", new UnitOfMeasureCollection("Volume").DefaultUnit.Description);
 				Assert.Equal("Litres Per Hour", FuelEfficiencyCalculator.EfficiencyUnit.Description);
 
-				select(find<ComboBox>("comboBoxVolume"), "US Gallons");
+				select("comboBoxVolume", "US Gallons");
 				Assert.Equal("US Gallons Per Hour", FuelEfficiencyCalculator.EfficiencyUnit.Description);
 			}
 			finally
@@ -203,8 +159,9 @@ namespace VehicleManager.Tests
 			}
 		}
 
-		private static void select(ComboBox combo, string description)
+		private static void select(string name, string description)
 		{
+			ComboBox combo = Window.Find<ComboBox>(ViewManager.OptionsView, name);
 			combo.SelectedItem = combo.Items.Cast<UnitOfMeasure>().Single(unit => unit.Description == description);
 			Application.DoEvents();
 		}
