@@ -23,6 +23,8 @@ namespace VehicleManager.Tests
 
 		public void Dispose()
 		{
+			// the window outlives this test's database: leave none of its vehicles selected for the tests that follow
+			ViewManager.VehicleView.SelectedVehicle = null;
 			database.Dispose();
 		}
 
@@ -85,6 +87,7 @@ namespace VehicleManager.Tests
 			click("buttonSave");
 			Assert.Equal(2, vehicleList.Items.Count);
 			Assert.Equal("2015 Ford Fiesta", vehicleList.SelectedItems[0].SubItems[1].Text);
+			Assert.Equal("Selected Vehicle: 2015 Ford Fiesta", find<Label>("labelSelectedVehicle").Text);
 			Assert.Equal("Fiesta", new Vehicle(fordId).MODEL);
 			Assert.Same(ViewManager.VehicleView.SelectedVehicle, Vehicle.SelectedVehicle);
 			Assert.Equal(fordId, Vehicle.SelectedVehicle.VEHICLEID);
@@ -122,6 +125,7 @@ namespace VehicleManager.Tests
 			DataRowView linked = (DataRowView)grid.Rows[0].DataBoundItem;
 			Assert.Equal("Oil filter", linked["PARTNAME"]);
 			Assert.Equal("Filters Ltd", linked["VENDORNAME"]);
+			Assert.Equal("Oil filter", Window.Find<ComboBox>(parts, "comboBoxPart").Text);
 			VENDOR vendor = new VENDOR();
 			vendor.LoadAll();
 			Assert.Equal(1, vendor.RowCount);

@@ -662,7 +662,7 @@ namespace TelreRo.VehicleMaintenance
             this.panelList.Controls.Add(this.listViewVehicles);
             this.panelList.Controls.Add(this.checkBoxActiveOnly);
             this.panelList.Dock = System.Windows.Forms.DockStyle.Left;
-            this.panelList.Size = new System.Drawing.Size(250, 550);
+            this.panelList.Size = new System.Drawing.Size(270, 550);
             this.panelList.TabIndex = 0;
             this.panelList.Name = "panelList";
             // 
@@ -695,12 +695,12 @@ namespace TelreRo.VehicleMaintenance
             // columnHeaderStatus
             // 
             this.columnHeaderStatus.Text = "Status";
-            this.columnHeaderStatus.Width = 45;
+            this.columnHeaderStatus.Width = 55;
             // 
             // columnHeaderService
             // 
             this.columnHeaderService.Text = "Service";
-            this.columnHeaderService.Width = 45;
+            this.columnHeaderService.Width = 65;
             // 
             // checkBoxActiveOnly
             // 

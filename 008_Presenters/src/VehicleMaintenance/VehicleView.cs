@@ -66,6 +66,7 @@ namespace TelreRo.VehicleMaintenance
                     if (item != null)
                     {
                         setItemText(item, value);
+                        labelSelectedVehicle.Text = "Selected Vehicle: " + item.SubItems[1].Text;
                     }
                 }
             }
