@@ -23,8 +23,10 @@ namespace VehicleManager.Tests
 
 		public void Dispose()
 		{
-			// the window outlives this test's database: leave none of its vehicles selected for the tests that follow
+			// the window outlives this test's database: leave none of its vehicles selected, and the details tab shown,
+			// for the tests that follow
 			ViewManager.VehicleView.SelectedVehicle = null;
+			showTab("tabPageDetails");
 			database.Dispose();
 		}
 
