@@ -11,6 +11,7 @@ using Xunit;
 namespace VehicleManager.Tests
 {
 	// The fuel log page, driven through its controls on the shared main window, on a fresh database.
+	[Collection("Main window")]
 	public class FuelLogPageTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();

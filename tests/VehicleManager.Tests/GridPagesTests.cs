@@ -15,6 +15,7 @@ namespace VehicleManager.Tests
 {
 	// The contacts, vendors, parts and personnel pages, each view with its presenter as MainView joins them,
 	// on a fresh database; the message boxes they show are answered and their captions kept.
+	[Collection("Main window")]
 	public class GridPagesTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();

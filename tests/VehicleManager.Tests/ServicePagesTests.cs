@@ -17,6 +17,7 @@ namespace VehicleManager.Tests
 {
 	// The service schedule and service history tabs of the vehicles page and the service templates page, driven
 	// through their controls as MainView joins them.
+	[Collection("Main window")]
 	public class ServicePagesTests
 	{
 		public ServicePagesTests()

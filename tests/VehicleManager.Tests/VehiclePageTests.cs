@@ -10,6 +10,7 @@ using Xunit;
 namespace VehicleManager.Tests
 {
 	// The vehicles page, its parts tab and the options page, driven through their controls as MainView joins them.
+	[Collection("Main window")]
 	public class VehiclePageTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();

@@ -5,6 +5,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using TelreRo.VehicleMaintenance;
 using Xunit;
+using Xunit.Abstractions;
+
+[assembly: TestCollectionOrderer("VehicleManager.Tests.MainWindowLast", "VehicleManager.Tests")]
 
 namespace VehicleManager.Tests
 {
@@ -91,6 +94,18 @@ namespace VehicleManager.Tests
 				form.Close();
 			});
 			return shown;
+		}
+	}
+
+	/// <summary>
+	/// The main window's presenters hook the model's static events for the rest of the run, so the tests that open it
+	/// (the "Main window" collection) run after all the others.
+	/// </summary>
+	public class MainWindowLast : ITestCollectionOrderer
+	{
+		public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+		{
+			return testCollections.OrderBy(collection => collection.DisplayName == "Main window");
 		}
 	}
 }
