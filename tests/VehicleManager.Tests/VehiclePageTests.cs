@@ -151,6 +151,8 @@ namespace VehicleManager.Tests
 			{
 				Window.ShowPage("tabControlPages", "tabPageOptions");
 				select("comboBoxOdometer", "Hours");
+				// a change, whatever an earlier test chose
+				select("comboBoxVolume", "US Gallons");
 				select("comboBoxVolume", "Litres");
 
 				Assert.Equal("Litres", ((UnitOfMeasure)sender).Description);
