@@ -1,98 +1,88 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
+using MyGeneration.dOOdads;
 using TelreRo.Common.Csv;
-using TelreRo.VehicleMaintenance;
-using TelreRo.VehicleMaintenance.Presenters;
 using TelreRo.VehicleMaintenance.UserControls;
 using TelreRo.VehicleManager.BLL;
 using Xunit;
 
 namespace VehicleManager.Tests
 {
-	// The contacts, vendors, parts and personnel pages, each view with its presenter as MainView joins them,
-	// on a fresh database; the message boxes they show are answered and their captions kept.
+	// The contacts, vendors, parts and personnel pages of the main window, on a fresh database.
 	public class GridPagesTests : IDisposable
 	{
 		private readonly TestDatabase database = new TestDatabase();
-		private readonly Form host = new Form();
-		private readonly Timer answering = new Timer();
-		private readonly List<string> captions = new List<string>();
-		private DialogResult answer = DialogResult.OK;
 
 		public GridPagesTests()
 		{
 			DatabaseSecurity.Mode = SecurityMode.Modify;
-			this.answering.Interval = 50;
-			this.answering.Tick += this.answerMessageBoxes;
-			this.answering.Start();
 		}
 
 		public void Dispose()
 		{
-			this.answering.Stop();
 			DatabaseSecurity.Mode = SecurityMode.Modify;
-			// the presenters stay subscribed to the model's static events, so their views stay alive
-			this.host.Hide();
-			this.database.Dispose();
+			database.Dispose();
 		}
 
-		private void answerMessageBoxes(object sender, EventArgs e)
+		// Shows the page with its records loaded from the fresh database, as its presenter loads them at the program's start.
+		private static DataEntryControlBase show(string tabPage)
 		{
-			foreach (Form form in new ArrayList(Application.OpenForms))
-			{
-				if (!form.Modal) continue;
-				this.captions.Add(form.Text);
-				form.DialogResult = this.answer;
-			}
-		}
-
-		private T show<T>(T view) where T : Control
-		{
-			view.Dock = DockStyle.Fill;
-			this.host.Size = new System.Drawing.Size(800, 600);
-			this.host.Controls.Add(view);
-			this.host.Show();
+			// the vehicles page has a parts tab of the same name
+			TabControl pages = Window.Find<TabControl>("tabControlPages");
+			pages.SelectedTab = pages.TabPages[tabPage];
 			Application.DoEvents();
-			return view;
+			DataEntryControlBase page = (DataEntryControlBase)pages.SelectedTab.Controls[0];
+			object presenter = ((Delegate)typeof(DataEntryControlBase).GetField("SaveEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Target;
+			object records = Activator.CreateInstance(page.GridViewBindingSource.DataSource.GetType());
+			records.GetType().GetMethod("LoadAll").Invoke(records, null);
+			presenter.GetType().GetMethod("LoadGridView", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BusinessEntity) }, null)
+				.Invoke(presenter, new object[] { records });
+			return page;
 		}
 
-		private static void type(Control view, string controlName, string text)
+		private static void type(Control page, string name, string text)
 		{
-			view.Controls.Find(controlName, true)[0].Text = text;
+			Window.Find<Control>(page, name).Text = text;
 		}
 
-		private static void click(Control view, string buttonName)
+		private static void addPart(Control page)
 		{
-			((Button)view.Controls.Find(buttonName, true)[0]).PerformClick();
-			Application.DoEvents();
+			Window.Click(page, "buttonNew");
+			type(page, "textBoxPartName", "Oil filter");
+			type(page, "textBoxPartNumber", "OF-1");
+			Window.Click(page, "buttonSave");
+		}
+
+		private static IEnumerable<Control> allControls(Control parent)
+		{
+			return parent.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(allControls(control)));
 		}
 
 		[Fact]
 		public void APartIsSavedAndASecondWithTheSameNameAndNumberIsRefused()
 		{
-			PartView view = this.show(new PartView());
-			new PartPresenter(view);
-			for (int i = 0; i < 2; i++)
-			{
-				click(view, "buttonNew");
-				type(view, "textBoxPartName", "Oil filter");
-				type(view, "textBoxPartNumber", "OF-1");
-				click(view, "buttonSave");
-			}
+			DataEntryControlBase page = show("tabPageParts");
+			addPart(page);
+			string refused = Window.CloseMessageBoxShownBy(() => addPart(page));
 
-			Assert.Equal(new[] { "Duplicate Part Name and Number" }, this.captions);
+			Assert.StartsWith("Duplicate Part Name and Number", refused);
 			PART parts = new PART();
 			parts.LoadAll();
 			Assert.Equal(1, parts.RowCount);
+			// the refused row, current, leaves the grid
+			Window.Click(page, "buttonRefresh");
+			Assert.Equal(1, page.EntryGridView.Rows.Count);
 		}
 
 		[Fact]
 		public void APartUsedOnAnExpenseIsDeletedWithItsExpensesAfterTheConfirmation()
 		{
+			DataEntryControlBase page = show("tabPageParts");
 			PART part = new PART();
 			part.AddNew();
 			part.PARTNAME = "Brake pad";
@@ -102,14 +92,13 @@ namespace VehicleManager.Tests
 			expense.EXPENSETYPE = "Parts";
 			expense.PART_ID = part.PARTID;
 			expense.Save();
-			PartView view = this.show(new PartView());
-			new PartPresenter(view);
 
-			this.answer = DialogResult.Yes;
-			view.EntryGridView.Rows[0].Selected = true;
-			click(view, "buttonDelete");
+			string caption = null;
+			page.EntryGridView.Rows[0].Selected = true;
+			Window.Answering(() => Window.Click(page, "buttonDelete"), form => { caption = form.Text; form.DialogResult = DialogResult.Yes; });
 
-			Assert.Equal(new[] { "Delete part and related expenses?" }, this.captions);
+			Assert.Equal("Delete part and related expenses?", caption);
+			Assert.Equal(0, page.EntryGridView.Rows.Count);
 			PART parts = new PART();
 			parts.LoadAll();
 			Assert.Equal(0, parts.RowCount);
@@ -121,13 +110,12 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void AVendorTypedIntoTheContactPagesVendorBoxIsAddedForTheContact()
 		{
-			ContactView view = this.show(new ContactView());
-			new ContactPresenter(view);
-			click(view, "buttonNew");
-			type(view, "textBoxFirstName", "Ann");
-			type(view, "textBoxLastName", "Lee");
-			type(view, "comboBoxVendor", "Acme Parts");
-			click(view, "buttonSave");
+			DataEntryControlBase page = show("tabPageContacts");
+			Window.Click(page, "buttonNew");
+			type(page, "textBoxFirstName", "Ann");
+			type(page, "textBoxLastName", "Lee");
+			type(page, "comboBoxVendor", "Acme Parts");
+			Window.Click(page, "buttonSave");
 
 			VENDOR vendor = new VENDOR();
 			vendor.LoadAll();
@@ -137,6 +125,7 @@ namespace VehicleManager.Tests
 			contact.LoadAll();
 			Assert.Equal("Lee", contact.LASTNAME);
 			Assert.Equal(vendor.VENDORID, contact.VENDOR_ID);
+			Assert.Equal(1, page.EntryGridView.Rows.Count);
 		}
 
 		[Fact]
@@ -147,12 +136,14 @@ namespace VehicleManager.Tests
 			contact.FIRSTNAME = "Bob";
 			contact.LASTNAME = "Ray, \"Jr.\"";
 			contact.Save();
-			string fileName = Path.Combine(Path.GetTempPath(), "VehicleManager.Tests.contacts.csv");
-			File.Delete(fileName);
-			ContactView view = this.show(new ContactViewExportingTo(fileName));
-			new ContactPresenter(view);
+			string fileName = Path.Combine(Path.GetTempPath(), "contacts.csv");
+			DataEntryControlBase page = show("tabPageContacts");
 
-			click(view, "buttonExport");
+			Window.Answering(() => Window.Click(page, "buttonExport"), dialog =>
+			{
+				allControls(dialog).OfType<ComboBox>().Single(box => box.Text == "Contacts.csv").Text = fileName;
+				allControls(dialog).OfType<Button>().Single(button => button.Text.Replace("&", "") == "Save").PerformClick();
+			});
 
 			CachedCsvReader csv = new CachedCsvReader(fileName, false);
 			Assert.True(csv.ReadNextRecord());
@@ -167,12 +158,11 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void ANewPersonTakesTheDefaultsAndIsSaved()
 		{
-			PersonnelView view = this.show(new PersonnelView());
-			new PersonnelPresenter(view);
-			click(view, "buttonNew");
-			type(view, "textBoxFirstName", "Cy");
-			type(view, "textBoxLastName", "Dee");
-			click(view, "buttonSave");
+			DataEntryControlBase page = show("tabPagePersonnel");
+			Window.Click(page, "buttonNew");
+			type(page, "textBoxFirstName", "Cy");
+			type(page, "textBoxLastName", "Dee");
+			Window.Click(page, "buttonSave");
 
 			PERSONNEL person = new PERSONNEL();
 			person.LoadAll();
@@ -186,34 +176,19 @@ namespace VehicleManager.Tests
 		public void AReadOnlySessionIsRefusedWithTheReadOnlyMessage()
 		{
 			DatabaseSecurity.Mode = SecurityMode.ReadOnly;
-			VendorsView view = this.show(new VendorsView());
-			new VendorPresenter(view);
+			DataEntryControlBase page = show("tabPageVendors");
+			Window.Click(page, "buttonNew");
+			type(page, "textBoxCompanyName", "Bolt Ltd");
 
-			this.answer = DialogResult.No;
-			click(view, "buttonNew");
-			type(view, "textBoxCompanyName", "Bolt Ltd");
-			click(view, "buttonSave");
+			List<string> captions = new List<string>();
+			Window.Answering(() => Window.Click(page, "buttonSave"),
+				question => { captions.Add(question.Text); question.DialogResult = DialogResult.No; },
+				refusal => { captions.Add(refusal.Text); refusal.Close(); });
 
-			Assert.Equal("Read-Only Mode", this.captions[0]);
+			Assert.Equal(new[] { "Read-Only Mode", "Cannot modify record." }, captions);
 			VENDOR vendors = new VENDOR();
 			vendors.LoadAll();
 			Assert.Equal(0, vendors.RowCount);
-		}
-
-		// The contact page, writing its export to the given file instead of asking for one.
-		private sealed class ContactViewExportingTo : ContactView
-		{
-			private readonly string fileName;
-
-			public ContactViewExportingTo(string fileName)
-			{
-				this.fileName = fileName;
-			}
-
-			protected override string GetExportFileName()
-			{
-				return this.fileName;
-			}
 		}
 	}
 }

@@ -79,6 +79,8 @@ namespace TelreRo.VehicleMaintenance.UserControls
             {
                 entity.Sort = sortExpression;
             }
+            // Mono keeps the current position through the change of list: one valid in any list, not past its end
+            this.bindingSourceGrid.Position = 0;
             this.bindingSourceGrid.DataSource = entity;
             if (this.bindingSourceGrid.DataMember != "DefaultView")
             {

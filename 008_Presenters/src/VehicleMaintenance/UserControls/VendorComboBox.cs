@@ -1,5 +1,3 @@
-using System;
-using System.Data;
 using System.Windows.Forms;
 
 using TelreRo.VehicleManager.BLL;
@@ -34,13 +32,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         /// </summary>
         public int VendorID
         {
-            get
-            {
-                int index = this.FindStringExact(this.Text);
-                if (index < 0) return -1;
-                object id = ((DataRowView)this.Items[index])["VENDORID"];
-                return id == DBNull.Value ? -1 : Convert.ToInt32(id);
-            }
+            get { return DataComboBox.SelectedId(this); }
 
             set
             {
