@@ -29,7 +29,8 @@ namespace VehicleManager.Tests
 			database.Dispose();
 		}
 
-		// Shows the page with its records loaded from the fresh database, as its presenter loads them at the program's start.
+		// Shows the page with its records (and vendors to choose from) loaded from the fresh database, as its presenter
+		// loads them at the program's start.
 		private static DataEntryControlBase show(string tabPage)
 		{
 			// the vehicles page has a parts tab of the same name
@@ -38,6 +39,8 @@ namespace VehicleManager.Tests
 			Application.DoEvents();
 			DataEntryControlBase page = (DataEntryControlBase)pages.SelectedTab.Controls[0];
 			object presenter = ((Delegate)typeof(DataEntryControlBase).GetField("SaveEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Target;
+			MethodInfo bindVendors = presenter.GetType().GetMethod("BindVendorComboBox", BindingFlags.NonPublic | BindingFlags.Instance);
+			if (bindVendors != null) bindVendors.Invoke(presenter, null);
 			object records = Activator.CreateInstance(page.GridViewBindingSource.DataSource.GetType());
 			records.GetType().GetMethod("LoadAll").Invoke(records, null);
 			presenter.GetType().GetMethod("LoadGridView", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BusinessEntity) }, null)
@@ -126,6 +129,32 @@ namespace VehicleManager.Tests
 			Assert.Equal("Lee", contact.LASTNAME);
 			Assert.Equal(vendor.VENDORID, contact.VENDOR_ID);
 			Assert.Equal(1, page.EntryGridView.Rows.Count);
+		}
+
+		[Fact]
+		public void AVendorNameOfTheListTypedIntoTheContactPagesVendorBoxPicksThatVendor()
+		{
+			VENDOR acme = new VENDOR();
+			acme.AddNew();
+			acme.COMPANYNAME = "Acme Parts";
+			acme.Save();
+			DataEntryControlBase page = show("tabPageContacts");
+			Window.Click(page, "buttonNew");
+			type(page, "textBoxLastName", "Roe");
+			Control vendorBox = Window.Find<Control>(page, "comboBoxVendor");
+			vendorBox.Focus();
+			// typed into Mono's text field of the box (setting the box's Text would choose the vendor)
+			((TextBox)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vendorBox)).Text = "Acme Parts";
+			// the box is left for the Save button, as a click on it does
+			Window.Find<Button>(page, "buttonSave").Focus();
+			Window.Click(page, "buttonSave");
+
+			VENDOR vendors = new VENDOR();
+			vendors.LoadAll();
+			Assert.Equal(1, vendors.RowCount);
+			CONTACT contact = new CONTACT();
+			contact.LoadAll();
+			Assert.Equal(acme.VENDORID, contact.VENDOR_ID);
 		}
 
 		[Fact]

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 
 using TelreRo.VehicleManager.BLL;
@@ -53,6 +54,17 @@ namespace TelreRo.VehicleMaintenance.UserControls
             if (source == null || source.DataSource == null) return;
             this.DataBindings.Clear();
             this.DataBindings.Add("SelectedValue", source, "VENDOR_ID", true, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+        // A name of the list typed into the box picks that vendor, as choosing it from the list does.
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            int index = this.FindStringExact(this.Text);
+            if (index >= 0 && index != this.SelectedIndex)
+            {
+                this.SelectedIndex = index;
+            }
+            base.OnValidating(e);
         }
     }
 }
