@@ -1,5 +1,4 @@
-using System;
-using System.Data;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 using TelreRo.VehicleManager.BLL;
@@ -34,13 +33,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
         /// </summary>
         public int VendorID
         {
-            get
-            {
-                int index = this.FindStringExact(this.Text);
-                if (index < 0) return -1;
-                object id = ((DataRowView)this.Items[index])["VENDORID"];
-                return id == DBNull.Value ? -1 : Convert.ToInt32(id);
-            }
+            get { return DataComboBox.SelectedId(this); }
 
             set
             {
@@ -61,6 +54,17 @@ namespace TelreRo.VehicleMaintenance.UserControls
             if (source == null || source.DataSource == null) return;
             this.DataBindings.Clear();
             this.DataBindings.Add("SelectedValue", source, "VENDOR_ID", true, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+        // A name of the list typed into the box picks that vendor, as choosing it from the list does.
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            int index = this.FindStringExact(this.Text);
+            if (index >= 0 && index != this.SelectedIndex)
+            {
+                this.SelectedIndex = index;
+            }
+            base.OnValidating(e);
         }
     }
 }
