@@ -195,25 +195,23 @@ namespace VehicleManager.Tests
 		[Fact]
 		public void ATemplateWithAnItemFrequencyChangedOnItsPageSchedulesBothItemsForTheVehicle()
 		{
-			ServiceTemplate template = new ServiceTemplate();
-			template.TemplateName = "Car";
-			template.Update();
+			Control templates = (Control)ViewManager.ServiceTemplatesView;
 			foreach (string service in new[] { "Oil change", "Air filter" })
 			{
 				ServiceItem serviceItem = new ServiceItem();
 				serviceItem.Description = service;
-				ServiceTemplateItem item = new ServiceTemplateItem();
-				item.ServiceTemplateId = template.ServiceTemplateId;
-				item.ServiceItemId = serviceItem.Update();
-				item.FrequencyTime = "Every 6 Months";
-				item.FrequencyOdometer = "5000";
-				item.Update();
+				serviceItem.Update();
+				ApplicationModel.CurrentServiceItems.Add(serviceItem);
 			}
-			ApplicationModel.CurrentServiceTemplates.Add(template);
-			ServiceTemplatePresenter.loadViewFromModel(null, null);
-
-			Control templates = (Control)ViewManager.ServiceTemplatesView;
 			Window.ShowPage("tabControlPages", "tabPageServiceTemplates");
+			Window.Find<TextBox>(templates, "textBoxTemplateName").Text = "Car";
+			Window.Click(templates, "buttonNewTemplate");
+			foreach (string service in new[] { "Oil change", "Air filter" })
+			{
+				ComboBox items = Window.Find<ComboBox>(templates, "comboBoxServiceItems");
+				items.SelectedIndex = items.FindStringExact(service);
+				Window.Click(templates, "buttonAddItem");
+			}
 			Window.Find<TextBox>(templates, "textBoxFrequencyOdometer").Text = "7000";
 			Window.Click(templates, "buttonSave");
 			Window.ShowPage("tabControlPages", "tabPageVehicles");
@@ -224,7 +222,7 @@ namespace VehicleManager.Tests
 				form => Window.Click(form, "buttonOK"));
 
 			Assert.Equal(2, list(schedule).Items.Count);
-			Assert.Equal(new long[] { 5000, 7000 }, savedSchedules().DefaultView.Cast<DataRowView>().Select(row => (long)row["ODOMETERFREQUENCY"]).OrderBy(frequency => frequency));
+			Assert.Equal(new long[] { 3000, 7000 }, savedSchedules().DefaultView.Cast<DataRowView>().Select(row => (long)row["ODOMETERFREQUENCY"]).OrderBy(frequency => frequency));
 		}
 
 		[Fact]

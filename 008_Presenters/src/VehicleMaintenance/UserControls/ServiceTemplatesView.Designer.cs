@@ -11,6 +11,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnHeaderReminderOdometer = new System.Windows.Forms.ColumnHeader();
             this.labelTemplate = new System.Windows.Forms.Label();
             this.comboBoxTemplates = new System.Windows.Forms.ComboBox();
+            this.textBoxTemplateName = new System.Windows.Forms.TextBox();
+            this.buttonNewTemplate = new System.Windows.Forms.Button();
+            this.labelServiceItem = new System.Windows.Forms.Label();
+            this.comboBoxServiceItems = new System.Windows.Forms.ComboBox();
+            this.buttonAddItem = new System.Windows.Forms.Button();
             this.labelFrequencyTime = new System.Windows.Forms.Label();
             this.comboBoxFrequencyTime = new System.Windows.Forms.ComboBox();
             this.labelFrequencyOdometer = new System.Windows.Forms.Label();
@@ -44,9 +49,14 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.panelButtons.Controls.Add(this.labelTemplate);
             this.panelButtons.Controls.Add(this.comboBoxTemplates);
+            this.panelButtons.Controls.Add(this.textBoxTemplateName);
+            this.panelButtons.Controls.Add(this.buttonNewTemplate);
+            this.panelButtons.Controls.Add(this.labelServiceItem);
+            this.panelButtons.Controls.Add(this.comboBoxServiceItems);
+            this.panelButtons.Controls.Add(this.buttonAddItem);
             this.buttonNew.Visible = false;
             this.buttonDelete.Visible = false;
-            this.panelButtons.Size = new System.Drawing.Size(640, 62);
+            this.panelButtons.Size = new System.Drawing.Size(640, 92);
             // 
             // labelTemplate
             // 
@@ -63,6 +73,47 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.comboBoxTemplates.Size = new System.Drawing.Size(200, 21);
             this.comboBoxTemplates.TabIndex = 6;
             this.comboBoxTemplates.SelectedIndexChanged += new System.EventHandler(this.comboBoxTemplates_SelectedIndexChanged);
+            // 
+            // textBoxTemplateName
+            // 
+            this.textBoxTemplateName.Location = new System.Drawing.Point(285, 35);
+            this.textBoxTemplateName.Name = "textBoxTemplateName";
+            this.textBoxTemplateName.Size = new System.Drawing.Size(120, 20);
+            this.textBoxTemplateName.TabIndex = 7;
+            // 
+            // buttonNewTemplate
+            // 
+            this.buttonNewTemplate.Location = new System.Drawing.Point(410, 34);
+            this.buttonNewTemplate.Name = "buttonNewTemplate";
+            this.buttonNewTemplate.Size = new System.Drawing.Size(95, 23);
+            this.buttonNewTemplate.TabIndex = 8;
+            this.buttonNewTemplate.Text = "New template";
+            this.buttonNewTemplate.Click += new System.EventHandler(this.buttonNewTemplate_Click);
+            // 
+            // labelServiceItem
+            // 
+            this.labelServiceItem.Location = new System.Drawing.Point(4, 69);
+            this.labelServiceItem.Name = "labelServiceItem";
+            this.labelServiceItem.Size = new System.Drawing.Size(60, 15);
+            this.labelServiceItem.Text = "Service";
+            // 
+            // comboBoxServiceItems
+            // 
+            this.comboBoxServiceItems.DisplayMember = "Description";
+            this.comboBoxServiceItems.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxServiceItems.Location = new System.Drawing.Point(70, 65);
+            this.comboBoxServiceItems.Name = "comboBoxServiceItems";
+            this.comboBoxServiceItems.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxServiceItems.TabIndex = 9;
+            // 
+            // buttonAddItem
+            // 
+            this.buttonAddItem.Location = new System.Drawing.Point(285, 64);
+            this.buttonAddItem.Name = "buttonAddItem";
+            this.buttonAddItem.Size = new System.Drawing.Size(120, 23);
+            this.buttonAddItem.TabIndex = 10;
+            this.buttonAddItem.Text = "Add to template";
+            this.buttonAddItem.Click += new System.EventHandler(this.buttonAddItem_Click);
             // 
             // panelInput
             // 
@@ -160,6 +211,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
         private System.Windows.Forms.ColumnHeader columnHeaderReminderOdometer;
         private System.Windows.Forms.Label labelTemplate;
         private System.Windows.Forms.ComboBox comboBoxTemplates;
+        private System.Windows.Forms.TextBox textBoxTemplateName;
+        private System.Windows.Forms.Button buttonNewTemplate;
+        private System.Windows.Forms.Label labelServiceItem;
+        private System.Windows.Forms.ComboBox comboBoxServiceItems;
+        private System.Windows.Forms.Button buttonAddItem;
         private System.Windows.Forms.Label labelFrequencyTime;
         private System.Windows.Forms.ComboBox comboBoxFrequencyTime;
         private System.Windows.Forms.Label labelFrequencyOdometer;

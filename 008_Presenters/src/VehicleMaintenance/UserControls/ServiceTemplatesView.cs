@@ -2,12 +2,15 @@ using System;
 
 using TelreRo.VehicleMaintenance.BusinessLogic;
 using TelreRo.VehicleMaintenance.Interfaces;
+using TelreRo.VehicleMaintenance.Presenters;
+using BLL = TelreRo.VehicleManager.BLL;
 
 namespace TelreRo.VehicleMaintenance.UserControls
 {
     /// <summary>
     /// The service templates page: the template chosen in the box, its items, and the calendar and odometer
-    /// frequencies and reminders of the selected item.
+    /// frequencies and reminders of the selected item; a new template is made by name, and a service item added to
+    /// the chosen template.
     /// </summary>
     public partial class ServiceTemplatesView : ListDataEntryControl, IServiceTemplateView
     {
@@ -88,6 +91,57 @@ namespace TelreRo.VehicleMaintenance.UserControls
         #endregion
 
         #region Event handlers
+
+        // the service items are made on the vehicle pages, so the box is filled again when the page is shown
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (this.Visible)
+            {
+                this.comboBoxServiceItems.Items.Clear();
+                foreach (ServiceItem serviceItem in ApplicationModel.CurrentServiceItems)
+                {
+                    this.comboBoxServiceItems.Items.Add(serviceItem);
+                }
+            }
+        }
+
+        private void buttonNewTemplate_Click(object sender, EventArgs e)
+        {
+            if (BLL.DatabaseSecurity.CheckAuthorizationToModify() == false)
+            {
+                DatabaseSecurityPresenter.DisplayAuthorizationFailedMessage();
+                return;
+            }
+            ServiceTemplate template = new ServiceTemplate();
+            template.TemplateName = this.textBoxTemplateName.Text;
+            template.Update();
+            ApplicationModel.CurrentServiceTemplates.Add(template);
+            this.comboBoxTemplates.Items.Clear();
+            this.selectServiceTemplateInComboBox(template);
+        }
+
+        private void buttonAddItem_Click(object sender, EventArgs e)
+        {
+            ServiceTemplate template = this.comboBoxTemplates.SelectedItem as ServiceTemplate;
+            ServiceItem serviceItem = this.comboBoxServiceItems.SelectedItem as ServiceItem;
+            if (template == null || serviceItem == null)
+            {
+                return;
+            }
+            if (BLL.DatabaseSecurity.CheckAuthorizationToModify() == false)
+            {
+                DatabaseSecurityPresenter.DisplayAuthorizationFailedMessage();
+                return;
+            }
+            // the frequencies are left empty: the item reads them as every 6 months or 3000, remind 500 before
+            ServiceTemplateItem item = new ServiceTemplateItem();
+            item.ServiceTemplateId = template.ServiceTemplateId;
+            item.ServiceItemId = serviceItem.ServiceItemId;
+            item.Update();
+            this.UpdateServiceTemplateItem(item);
+            this.SelectListItem(item.ServiceTemplateItemId);
+        }
 
         private void comboBoxTemplates_SelectedIndexChanged(object sender, EventArgs e)
         {
