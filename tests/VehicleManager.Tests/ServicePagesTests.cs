@@ -212,6 +212,7 @@ namespace VehicleManager.Tests
 				items.SelectedIndex = items.FindStringExact(service);
 				Window.Click(templates, "buttonAddItem");
 			}
+			Assert.Equal(2, list(templates).Items.Count);
 			Window.Find<TextBox>(templates, "textBoxFrequencyOdometer").Text = "7000";
 			Window.Click(templates, "buttonSave");
 			Window.ShowPage("tabControlPages", "tabPageVehicles");
