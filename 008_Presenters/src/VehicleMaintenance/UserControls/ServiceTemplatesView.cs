@@ -134,7 +134,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 DatabaseSecurityPresenter.DisplayAuthorizationFailedMessage();
                 return;
             }
-            // the frequencies are left empty: the item reads them as every 6 months or 3000, remind 500 before
+            // the frequencies are left empty: the item reads them as 3000 and 500, and an empty time is every 6 months
             ServiceTemplateItem item = new ServiceTemplateItem();
             item.ServiceTemplateId = template.ServiceTemplateId;
             item.ServiceItemId = serviceItem.ServiceItemId;
