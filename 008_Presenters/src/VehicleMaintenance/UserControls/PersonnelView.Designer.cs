@@ -171,7 +171,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             this.fileAttachmentControl.Location = new System.Drawing.Point(318, 138);
             this.fileAttachmentControl.Name = "fileAttachmentControl";
-            this.fileAttachmentControl.Size = new System.Drawing.Size(245, 115);
+            this.fileAttachmentControl.Size = new System.Drawing.Size(290, 135);
             this.fileAttachmentControl.TabIndex = 18;
             // 
             // panelInput
