@@ -136,6 +136,23 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void AFillUpSavedWithoutItsVolumeLeavesTheTotalsWorking()
+		{
+			chooseUnits("Miles", "US Gallons", "Miles Per US Gallon", "Dollar");
+			addVehicle("Miles");
+			Window.Click(page, "buttonNew");
+			type("textBoxBeginOdometer", 1000);
+			type("textBoxEndOdometer", 1300);
+			type("textBoxTotal", 30);
+			// a partial fill-up: the last one's distance and volume are taken out of the totals
+			Window.Find<CheckBox>(page, "checkBoxCompleteFillUp").Checked = false;
+			Window.Click(page, "buttonSave");
+
+			assertTotals("$30.00", "0 MPG");
+			Assert.True(savedFillUps().IsColumnNull("VOLUME"));
+		}
+
+		[Fact]
 		public void TheEfficiencyIsWorkedOutFromTheVehiclesOwnOdometerUnit()
 		{
 			chooseUnits("Kilometres", "Litres", "Litres Per 100 Kilometres", "Euro");

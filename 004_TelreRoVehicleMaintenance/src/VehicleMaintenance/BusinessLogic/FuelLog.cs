@@ -79,25 +79,25 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         public float EndOdometer
         {
             get { return getFloat("ENDODOMETER"); }
-            set { fuellogdatarow["ENDODOMETER"] = value; }
+            set { setFloat("ENDODOMETER", value); }
         }
 
         public float OdometerChange
         {
             get { return getFloat("ODOMETERCHANGE"); }
-            set { fuellogdatarow["ODOMETERCHANGE"] = value; }
+            set { setFloat("ODOMETERCHANGE", value); }
         }
 
         public float Volume
         {
             get { return getFloat("VOLUME"); }
-            set { fuellogdatarow["VOLUME"] = value; }
+            set { setFloat("VOLUME", value); }
         }
 
         public float Total
         {
             get { return getFloat("TOTAL"); }
-            set { fuellogdatarow["TOTAL"] = value; }
+            set { setFloat("TOTAL", value); }
         }
 
         public int ReimbursementFlag
@@ -216,6 +216,12 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                 return float.NaN;
             }
             return Convert.ToSingle(fuellogdatarow[column], CultureInfo.CurrentCulture);
+        }
+
+        // an empty number (NaN) is kept as NULL, as it is read back
+        private void setFloat(string column, float value)
+        {
+            fuellogdatarow[column] = float.IsNaN(value) ? (object)DBNull.Value : value;
         }
 
         #endregion
