@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using MyGeneration.dOOdads;
 using TelreRo.Common.Csv;
+using TelreRo.VehicleMaintenance;
 using TelreRo.VehicleMaintenance.UserControls;
 using TelreRo.VehicleManager.BLL;
 using Xunit;
@@ -22,6 +23,8 @@ namespace VehicleManager.Tests
 		public GridPagesTests()
 		{
 			DatabaseSecurity.Mode = SecurityMode.Modify;
+			// no vehicle of an earlier test's database stays selected
+			ViewManager.VehicleView.LoadAllVehicles();
 		}
 
 		public void Dispose()
