@@ -334,18 +334,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         #region Event handlers
 
-        // Mono lays out a hidden list without its column headers (the unit options change them on another page),
-        // so the list is laid out again when the page is shown
-        protected override void OnVisibleChanged(EventArgs e)
-        {
-            base.OnVisibleChanged(e);
-            if (this.Visible)
-            {
-                this.listViewEntries.BeginUpdate();
-                this.listViewEntries.EndUpdate();
-            }
-        }
-
         private void fuelLogEntries_FuelLogAdded(object sender, EventArgs e)
         {
             FuelLog entry = (FuelLog)sender;
