@@ -146,6 +146,31 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void AnExistingItemPickedForANewScheduleIsScheduled()
+		{
+			newSchedule("Tyre rotation", newServiceItem("Every 6 Months", "5000"));
+
+			Window.Click(schedule, "buttonNew");
+			typeServiceItem("Tyre rotation");
+			Assert.Equal("Tyre rotation", Window.Find<ComboBox>(schedule, "comboBoxServiceItem").Text);
+			Window.Click(schedule, "buttonSave");
+
+			ServiceScheduleWithStatus saved = savedSchedules();
+			Assert.Equal(2, saved.RowCount);
+			Assert.Single(saved.DefaultView.Cast<DataRowView>().Select(row => row["SERVICEITEM_ID"]).Distinct());
+		}
+
+		[Fact]
+		public void ANonDigitTypedIntoOrEveryDoesNotReachThePresenter()
+		{
+			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
+			Window.Click(schedule, "buttonNew");
+			Window.Find<TextBox>(schedule, "textBoxOdometerFrequency").Text = "6x000";
+
+			Assert.Equal(6000, ViewManager.VehicleView.ServiceScheduleView.OdometerFrequency);
+		}
+
+		[Fact]
 		public void CompletingTickedSchedulesLogsThemAndRollsThemForward()
 		{
 			Window.ShowPage("tabControlVehicle", "tabPageServiceSchedule");
@@ -173,7 +198,7 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
-		public void TheTotalOfAServiceLoggedWithTwoExpenseLinesIsShown()
+		public void TheTotalOfAServiceLoggedWithTwoExpenseLinesIsShownAndFollowsADeletedLine()
 		{
 			logService("Brakes", new DateTime(2024, 3, 1), "1500", newServiceItem("Yearly", "12000"));
 			DataGridView expenses = Window.Find<DataGridView>(history, "dataGridViewExpenses");
@@ -191,6 +216,11 @@ namespace VehicleManager.Tests
 			Assert.Equal(110, new EXPENSE().TotalExpenses(ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
 			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 110.0), Window.Find<Label>(history, "labelTotalExpenses").Text);
 			Assert.Equal(2, new ExpenseCollection(ViewManager.VehicleView.ServiceHistoryView.SelectedServiceLogEntryID).Count);
+
+			expenses.CurrentCell = expenses.Rows[0].Cells["columnDescription"];
+			Window.Click(history, "buttonDeleteExpense");
+			Assert.Equal(30, new EXPENSE().TotalExpenses(ViewManager.VehicleView.SelectedVehicle.VEHICLEID));
+			Assert.Equal("Total Expenses: " + string.Format(UnitOfMeasure.CurrencyFormatString, 30.0), Window.Find<Label>(history, "labelTotalExpenses").Text);
 		}
 
 		[Fact]

@@ -28,6 +28,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnTaxable = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.labelTotalExpenses = new System.Windows.Forms.Label();
             this.buttonAddExpense = new System.Windows.Forms.Button();
+            this.buttonDeleteExpense = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewExpenses)).BeginInit();
             this.SuspendLayout();
             // 
@@ -65,6 +66,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.panelInput.Controls.Add(this.dataGridViewExpenses);
             this.panelInput.Controls.Add(this.labelTotalExpenses);
             this.panelInput.Controls.Add(this.buttonAddExpense);
+            this.panelInput.Controls.Add(this.buttonDeleteExpense);
             this.panelInput.Size = new System.Drawing.Size(640, 272);
             // 
             // labelServiceItem
@@ -150,13 +152,13 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.columnPart,
             this.columnTaxable});
             this.dataGridViewExpenses.AllowUserToAddRows = false;
+            this.dataGridViewExpenses.AllowUserToDeleteRows = false;
             this.dataGridViewExpenses.Location = new System.Drawing.Point(4, 142);
             this.dataGridViewExpenses.Name = "dataGridViewExpenses";
             this.dataGridViewExpenses.RowHeadersWidth = 20;
             this.dataGridViewExpenses.Size = new System.Drawing.Size(581, 100);
             this.dataGridViewExpenses.TabIndex = 4;
             this.dataGridViewExpenses.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewExpenses_CellValueChanged);
-            this.dataGridViewExpenses.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridViewExpenses_UserDeletingRow);
             // 
             // columnExpenseType
             // 
@@ -214,6 +216,15 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.buttonAddExpense.Text = "Add expense";
             this.buttonAddExpense.Click += new System.EventHandler(this.buttonAddExpense_Click);
             // 
+            // buttonDeleteExpense
+            // 
+            this.buttonDeleteExpense.Location = new System.Drawing.Point(340, 245);
+            this.buttonDeleteExpense.Name = "buttonDeleteExpense";
+            this.buttonDeleteExpense.Size = new System.Drawing.Size(120, 23);
+            this.buttonDeleteExpense.TabIndex = 7;
+            this.buttonDeleteExpense.Text = "Delete expense";
+            this.buttonDeleteExpense.Click += new System.EventHandler(this.buttonDeleteExpense_Click);
+            // 
             // ServiceHistoryView
             // 
             this.Name = "ServiceHistoryView";
@@ -245,5 +256,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
         private System.Windows.Forms.DataGridViewCheckBoxColumn columnTaxable;
         private System.Windows.Forms.Label labelTotalExpenses;
         private System.Windows.Forms.Button buttonAddExpense;
+        private System.Windows.Forms.Button buttonDeleteExpense;
     }
 }

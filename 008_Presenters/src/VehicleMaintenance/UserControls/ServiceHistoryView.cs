@@ -146,6 +146,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 this.loadingExpenses = false;
                 this.dataGridViewExpenses.Enabled = true;
                 this.buttonAddExpense.Enabled = true;
+            this.buttonDeleteExpense.Enabled = true;
             }
         }
 
@@ -187,6 +188,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.loadingExpenses = false;
             this.dataGridViewExpenses.Enabled = false;
             this.buttonAddExpense.Enabled = false;
+            this.buttonDeleteExpense.Enabled = false;
         }
 
         /// <summary>
@@ -321,13 +323,20 @@ namespace TelreRo.VehicleMaintenance.UserControls
             }
         }
 
-        private void dataGridViewExpenses_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        // Mono's grid never raises UserDeletingRow, so an expense line is deleted through its own button
+        private void buttonDeleteExpense_Click(object sender, EventArgs e)
         {
-            if (e.Row.Tag != null)
+            DataGridViewRow row = this.dataGridViewExpenses.CurrentRow;
+            if (row == null)
             {
-                new Expense((int)e.Row.Tag).Remove();
-                this.onExpenseUpdated();
+                return;
             }
+            if (row.Tag != null)
+            {
+                new Expense((int)row.Tag).Remove();
+            }
+            this.dataGridViewExpenses.Rows.Remove(row);
+            this.onExpenseUpdated();
         }
 
         #endregion

@@ -171,6 +171,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxOdometerFrequency.Name = "textBoxOdometerFrequency";
             this.textBoxOdometerFrequency.Size = new System.Drawing.Size(80, 20);
             this.textBoxOdometerFrequency.TabIndex = 0;
+            this.textBoxOdometerFrequency.TextChanged += new System.EventHandler(this.textBoxWholeNumber_TextChanged);
             this.textBoxOdometerFrequency.Validated += new System.EventHandler(this.textBoxOdometerFrequency_Validated);
             // 
             // labelOdometerFrequencyUnit
@@ -207,6 +208,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxNextDueOdometer.Name = "textBoxNextDueOdometer";
             this.textBoxNextDueOdometer.Size = new System.Drawing.Size(80, 20);
             this.textBoxNextDueOdometer.TabIndex = 2;
+            this.textBoxNextDueOdometer.TextChanged += new System.EventHandler(this.textBoxWholeNumber_TextChanged);
             // 
             // labelNextDueOdometerUnit
             // 
@@ -246,6 +248,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             this.textBoxOdometerReminder.Name = "textBoxOdometerReminder";
             this.textBoxOdometerReminder.Size = new System.Drawing.Size(80, 20);
             this.textBoxOdometerReminder.TabIndex = 4;
+            this.textBoxOdometerReminder.TextChanged += new System.EventHandler(this.textBoxWholeNumber_TextChanged);
             // 
             // labelOdometerReminderUnit
             // 

@@ -104,7 +104,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
         public string ServiceItem
         {
             get { return this.comboBoxServiceItem.Text.Trim(); }
-            set { this.comboBoxServiceItem.Text = value; }
+            set
+            {
+                // Mono keeps the chosen item when the box is given another text, and choosing it again then changes nothing
+                this.comboBoxServiceItem.SelectedIndex = -1;
+                this.comboBoxServiceItem.Text = value;
+            }
         }
 
         public ServiceDueFrequency ServiceDueSchedule
@@ -331,6 +336,20 @@ namespace TelreRo.VehicleMaintenance.UserControls
             {
                 this.textBoxOdometerFrequency.Modified = false;
                 this.onScheduleUpdated();
+            }
+        }
+
+        // the presenter reads these boxes as whole numbers: they keep only the digits typed or pasted into them
+        private void textBoxWholeNumber_TextChanged(object sender, EventArgs e)
+        {
+            TextBox textBox = (TextBox)sender;
+            string digits = new string(Array.FindAll(textBox.Text.ToCharArray(), char.IsDigit));
+            if (digits != textBox.Text)
+            {
+                bool modified = textBox.Modified;
+                textBox.Text = digits;
+                textBox.SelectionStart = digits.Length;
+                textBox.Modified = modified;
             }
         }
 
