@@ -97,6 +97,27 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void OnlyAVehicleTheUserEditedIsOfferedForSavingWhenAnotherIsChosen()
+		{
+			addVehicle("V1", "Ford", "Focus", "2015");
+			addVehicle("V2", "Toyota", "Corolla", "2018");
+
+			click("buttonNew");
+			// no question is shown: the answer meant for it is left unused
+			Assert.Throws<Xunit.Sdk.EmptyException>(() => Window.CloseMessageBoxShownBy(() => choose(0)));
+			Assert.Equal(2, vehicleList.Items.Count);
+
+			find<TextBox>("textBoxModel").Text = "Fiesta";
+			Assert.Contains("The current vehicle has been updated", Window.CloseMessageBoxShownBy(() => choose(1)));
+		}
+
+		private static void choose(int index)
+		{
+			vehicleList.Items[index].Selected = true;
+			Application.DoEvents();
+		}
+
+		[Fact]
 		public void ANonNumericModelYearShowsTheFormatMessageAndTheRestIsSaved()
 		{
 			addVehicle("V1", "Ford", "Focus", "2015");

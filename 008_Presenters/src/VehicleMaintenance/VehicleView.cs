@@ -523,6 +523,8 @@ namespace TelreRo.VehicleMaintenance
         private void buttonNew_Click(object sender, EventArgs e)
         {
             raise(NewVehicle, this);
+            // the fields the presenter filled for the new vehicle are not the user's changes
+            isDirty = false;
         }
 
         private void buttonSave_Click(object sender, EventArgs e)
