@@ -190,6 +190,27 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void AFillUpSavedWithATypedNewBrandAndStateKeepsBothAfterThePageReloads()
+		{
+			addVehicle("Miles");
+			Window.Click(page, "buttonNew");
+			type("textBoxBeginOdometer", 1000);
+			// the state is read and added first: the brand typed beside it is kept while the lists reload
+			Window.Find<ComboBox>(page, "comboBoxBrand").Text = "Shell";
+			Window.Find<ComboBox>(page, "comboBoxStateProvince").Text = "Ontario";
+			enter(1, 1300, 10, 30, true);
+
+			entries.Items[0].Selected = true;
+			Application.DoEvents();
+			Assert.Equal("Shell", Window.Find<ComboBox>(page, "comboBoxBrand").Text);
+			Assert.Equal("Ontario", Window.Find<ComboBox>(page, "comboBoxStateProvince").Text);
+			PickListValues brands = new PickListValues();
+			brands.LoadFuelBrands();
+			Assert.Equal(1, brands.RowCount);
+			Assert.Equal(brands.PickListValueID, savedFillUps().BRAND_ID);
+		}
+
+		[Fact]
 		public void ANewFillUpWithNoVehicleSavedAsksForAVehicle()
 		{
 			// the only vehicle is deleted again

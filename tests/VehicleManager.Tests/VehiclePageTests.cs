@@ -118,6 +118,30 @@ namespace VehicleManager.Tests
 		}
 
 		[Fact]
+		public void AVehicleSavedWithATypedNewDepartmentKeepsItAndItIsOfferedForTheNext()
+		{
+			showTab("tabPageDetails");
+			click("buttonNew");
+			find<TextBox>("textBoxMake").Text = "Ford";
+			find<ComboBox>("comboBoxDepartment").Text = "Fleet";
+			click("buttonSave");
+			int first = ViewManager.VehicleView.SelectedVehicle.VEHICLEID;
+			Assert.Equal("Fleet", find<ComboBox>("comboBoxDepartment").Text);
+
+			click("buttonNew");
+			Assert.NotEqual(-1, find<ComboBox>("comboBoxDepartment").FindStringExact("Fleet"));
+			find<TextBox>("textBoxMake").Text = "Toyota";
+			find<ComboBox>("comboBoxDepartment").Text = "Fleet";
+			click("buttonSave");
+
+			PickListValues departments = new PickListValues();
+			departments.LoadDepartments();
+			Assert.Equal(1, departments.RowCount);
+			Assert.Equal(departments.PickListValueID, new Vehicle(first).DEPT_ID);
+			Assert.Equal(departments.PickListValueID, ViewManager.VehicleView.SelectedVehicle.DEPT_ID);
+		}
+
+		[Fact]
 		public void ANonNumericModelYearShowsTheFormatMessageAndTheRestIsSaved()
 		{
 			addVehicle("V1", "Ford", "Focus", "2015");

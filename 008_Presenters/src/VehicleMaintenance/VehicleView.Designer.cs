@@ -447,12 +447,12 @@ namespace TelreRo.VehicleMaintenance
             // 
             // comboBoxDepartment
             // 
-            this.comboBoxDepartment.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxDepartment.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxDepartment.Location = new System.Drawing.Point(368, 138);
             this.comboBoxDepartment.Size = new System.Drawing.Size(160, 21);
             this.comboBoxDepartment.TabIndex = 18;
             this.comboBoxDepartment.Name = "comboBoxDepartment";
-            this.comboBoxDepartment.SelectedIndexChanged += new System.EventHandler(this.field_Changed);
+            this.comboBoxDepartment.TextChanged += new System.EventHandler(this.field_Changed);
             // 
             // labelVehicleType
             // 
@@ -463,12 +463,12 @@ namespace TelreRo.VehicleMaintenance
             // 
             // comboBoxVehicleType
             // 
-            this.comboBoxVehicleType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxVehicleType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxVehicleType.Location = new System.Drawing.Point(368, 164);
             this.comboBoxVehicleType.Size = new System.Drawing.Size(160, 21);
             this.comboBoxVehicleType.TabIndex = 19;
             this.comboBoxVehicleType.Name = "comboBoxVehicleType";
-            this.comboBoxVehicleType.SelectedIndexChanged += new System.EventHandler(this.field_Changed);
+            this.comboBoxVehicleType.TextChanged += new System.EventHandler(this.field_Changed);
             // 
             // labelDriver
             // 

@@ -428,13 +428,13 @@ namespace TelreRo.VehicleMaintenance
 
         public PickListItem SelectedDepartment
         {
-            get { return new PickListItem(DataComboBox.SelectedId(comboBoxDepartment), comboBoxDepartment.Text); }
+            get { return new PickListItem(DataComboBox.PickListValueId(comboBoxDepartment, 5), comboBoxDepartment.Text); }
             set { DataComboBox.SelectId(comboBoxDepartment, value == null ? -1 : value.PickListValueID); }
         }
 
         public PickListItem SelectedVehicleType
         {
-            get { return new PickListItem(DataComboBox.SelectedId(comboBoxVehicleType), comboBoxVehicleType.Text); }
+            get { return new PickListItem(DataComboBox.PickListValueId(comboBoxVehicleType, 4), comboBoxVehicleType.Text); }
             set { DataComboBox.SelectId(comboBoxVehicleType, value == null ? -1 : value.PickListValueID); }
         }
 

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
+
+using TelreRo.VehicleManager.BLL;
 
 namespace TelreRo.VehicleMaintenance.UserControls
 {
@@ -32,6 +35,43 @@ namespace TelreRo.VehicleMaintenance.UserControls
             }
             object value = ((DataRowView)combo.Items[index])[combo.ValueMember];
             return value == DBNull.Value ? -1 : Convert.ToInt32(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The id of the pick list value in the box; a name typed that is in no row is first added to the pick list,
+        /// whose change event makes the presenter reload its lists: each box of the form keeps what it held.
+        /// </summary>
+        public static int PickListValueId(ComboBox combo, int pickListId)
+        {
+            int id = SelectedId(combo);
+            string name = combo.Text.Trim();
+            if (id != -1 || name.Length == 0)
+            {
+                return id;
+            }
+            Dictionary<ComboBox, string> texts = new Dictionary<ComboBox, string>();
+            foreach (Control control in combo.Parent.Controls)
+            {
+                if (control is ComboBox)
+                {
+                    texts[(ComboBox)control] = control.Text;
+                }
+            }
+            // the presenter reads the box again while it reloads the list
+            combo.Text = string.Empty;
+            PickListValues value = new PickListValues();
+            value.AddNew();
+            value.PickList_ID = pickListId;
+            value.DisplayText = name;
+            value.Save();
+            foreach (KeyValuePair<ComboBox, string> text in texts)
+            {
+                if (text.Key.Text != text.Value)
+                {
+                    text.Key.Text = text.Value;
+                }
+            }
+            return value.PickListValueID;
         }
 
         public static void SelectId(ComboBox combo, int id)

@@ -227,7 +227,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // comboBoxBrand
             // 
-            this.comboBoxBrand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxBrand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxBrand.Location = new System.Drawing.Point(400, 6);
             this.comboBoxBrand.Name = "comboBoxBrand";
             this.comboBoxBrand.Size = new System.Drawing.Size(160, 21);
@@ -242,7 +242,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // comboBoxFuelGrade
             // 
-            this.comboBoxFuelGrade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFuelGrade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxFuelGrade.Location = new System.Drawing.Point(400, 33);
             this.comboBoxFuelGrade.Name = "comboBoxFuelGrade";
             this.comboBoxFuelGrade.Size = new System.Drawing.Size(160, 21);
@@ -257,7 +257,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
             // 
             // comboBoxStateProvince
             // 
-            this.comboBoxStateProvince.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxStateProvince.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxStateProvince.Location = new System.Drawing.Point(400, 60);
             this.comboBoxStateProvince.Name = "comboBoxStateProvince";
             this.comboBoxStateProvince.Size = new System.Drawing.Size(160, 21);

@@ -143,20 +143,20 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public PickListItem SelectedBrand
         {
-            get { return selectedPickListItem(this.comboBoxBrand); }
-            set { this.comboBoxBrand.SelectedValue = value.PickListValueID; }
+            get { return new PickListItem(DataComboBox.PickListValueId(this.comboBoxBrand, 1), this.comboBoxBrand.Text); }
+            set { DataComboBox.SelectId(this.comboBoxBrand, value.PickListValueID); }
         }
 
         public PickListItem SelectedFuelGrade
         {
-            get { return selectedPickListItem(this.comboBoxFuelGrade); }
-            set { this.comboBoxFuelGrade.SelectedValue = value.PickListValueID; }
+            get { return new PickListItem(DataComboBox.PickListValueId(this.comboBoxFuelGrade, 2), this.comboBoxFuelGrade.Text); }
+            set { DataComboBox.SelectId(this.comboBoxFuelGrade, value.PickListValueID); }
         }
 
         public PickListItem SelectedStateProvince
         {
-            get { return selectedPickListItem(this.comboBoxStateProvince); }
-            set { this.comboBoxStateProvince.SelectedValue = value.PickListValueID; }
+            get { return new PickListItem(DataComboBox.PickListValueId(this.comboBoxStateProvince, 3), this.comboBoxStateProvince.Text); }
+            set { DataComboBox.SelectId(this.comboBoxStateProvince, value.PickListValueID); }
         }
 
         public PersonItem SelectedPersonItem
@@ -281,12 +281,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
             combo.DisplayMember = displayMember;
             combo.ValueMember = valueMember;
             combo.DataSource = dataSource;
-        }
-
-        private static PickListItem selectedPickListItem(ComboBox combo)
-        {
-            object id = combo.SelectedValue;
-            return id is int ? new PickListItem((int)id, combo.Text) : new PickListItem();
         }
 
         // an empty box, or one that holds no number, reads as float.NaN
