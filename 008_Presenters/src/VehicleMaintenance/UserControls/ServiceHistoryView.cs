@@ -146,7 +146,7 @@ namespace TelreRo.VehicleMaintenance.UserControls
                 this.loadingExpenses = false;
                 this.dataGridViewExpenses.Enabled = true;
                 this.buttonAddExpense.Enabled = true;
-            this.buttonDeleteExpense.Enabled = true;
+                this.buttonDeleteExpense.Enabled = true;
             }
         }
 
