@@ -243,22 +243,22 @@ namespace TelreRo.VehicleMaintenance.UserControls
 
         public void LoadPersonnelCombo(PERSONNELVIEW personnel)
         {
-            loadCombo(this.comboBoxDriver, personnel.DefaultView, "DISPLAYNAME", "PERSONNELID");
+            DataComboBox.Bind(this.comboBoxDriver, personnel.DefaultView, "DISPLAYNAME", "PERSONNELID");
         }
 
         public void LoadStateProvinceCombo(PickListValues statesProvinces)
         {
-            loadCombo(this.comboBoxStateProvince, statesProvinces.DefaultView, "DisplayText", "PickListValueID");
+            DataComboBox.Bind(this.comboBoxStateProvince, statesProvinces.DefaultView, "DisplayText", "PickListValueID");
         }
 
         public void LoadFuelGradeCombo(PickListValues fuelGrades)
         {
-            loadCombo(this.comboBoxFuelGrade, fuelGrades.DefaultView, "DisplayText", "PickListValueID");
+            DataComboBox.Bind(this.comboBoxFuelGrade, fuelGrades.DefaultView, "DisplayText", "PickListValueID");
         }
 
         public void LoadBrandCombo(PickListValues brands)
         {
-            loadCombo(this.comboBoxBrand, brands.DefaultView, "DisplayText", "PickListValueID");
+            DataComboBox.Bind(this.comboBoxBrand, brands.DefaultView, "DisplayText", "PickListValueID");
         }
 
         public void SetTotalFuelCost(string totalFuelCost)
@@ -273,14 +273,6 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             this.labelAverageFuelEfficiency.Text = averageFuelEfficiency.Length == 0 ? averageFuelEfficiency :
                 averageFuelEfficiency + " " + FuelEfficiencyCalculator.EfficiencyUnit.Symbol;
-        }
-
-        private static void loadCombo(ComboBox combo, object dataSource, string displayMember, string valueMember)
-        {
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = dataSource;
         }
 
         // an empty box, or one that holds no number, reads as float.NaN
