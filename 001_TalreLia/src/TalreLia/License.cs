@@ -1251,12 +1251,13 @@ namespace TelreRo.Common
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				string url = downloadurl();
-				if (url == "Unknown")
+				Uri downloadUri;
+				if (url == "Unknown" || !Uri.TryCreate(url, UriKind.Absolute, out downloadUri) || (downloadUri.Scheme != Uri.UriSchemeHttp && downloadUri.Scheme != Uri.UriSchemeHttps))
 				{
 					MessageBoxInformation.Show("Unable to reach the download location.  Please visit our website at http://www.telrero.com to download the latest version.","File not found.");
 					return;
 				}
-				DefaultBrowser.Open(url);
+				DefaultBrowser.Open(downloadUri);
 				Application.Exit();
 			}
 			catch (WebException)
