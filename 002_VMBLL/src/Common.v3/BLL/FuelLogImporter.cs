@@ -77,6 +77,7 @@ namespace TelreRo.VehicleManager.BLL
             ((FUELLOGForImport)BusinessEntity).LoadAll();
             while (CsvFile.ReadNextRecord())
             {
+                bool rowTouched = false;
                 try
                 {
                     String columnValue = getStringValue("Fill Up Date");
@@ -125,6 +126,7 @@ namespace TelreRo.VehicleManager.BLL
                             }
                         } while (((FUELLOGForImport)BusinessEntity).MoveNext());
                     }
+                    rowTouched = true;
                     if (createNewRecord)
                     {
                         BusinessEntity.AddNew();
@@ -150,7 +152,10 @@ namespace TelreRo.VehicleManager.BLL
                 }
                 catch (Exception e)
                 {
-                    ((FUELLOGForImport)BusinessEntity).RejectRowChanges();
+                    if (rowTouched)
+                    {
+                        ((FUELLOGForImport)BusinessEntity).RejectRowChanges();
+                    }
                     ExceptionLogger.Log(e.Message, ImportErrorLog);
                     if (RecordSkipped != null)
                     {
