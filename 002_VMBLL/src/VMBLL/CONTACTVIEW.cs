@@ -29,7 +29,7 @@ namespace TelreRo.VehicleManager.BLL
 
             set
             {
-                if (value.GetType() != typeof(DBNull))
+                if (value != null && value.GetType() != typeof(DBNull))
                 {
                     VENDOR_ID = (int) value;
                 }
