@@ -163,9 +163,9 @@ namespace TelreRo.VehicleManager.BLL
             sp.Query.Load();
 
             // If no password has been set, and the newPasswordHash is not blank, return true
-            if ((sp.RowCount == 0) && (newPasswordHash.Length > 0))
+            if (sp.RowCount == 0)
             {
-                return true;
+                return (newPasswordHash.Length > 0);
             }
 
             return (sp.ParameterValue != newPasswordHash);
