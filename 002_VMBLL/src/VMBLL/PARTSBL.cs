@@ -168,7 +168,7 @@ namespace TelreRo.VehicleManager.BLL
       DataTable dtChanges = base.DefaultView.Table.GetChanges(System.Data.DataRowState.Deleted);
       if (dtChanges != null)
       {
-        deletedPartID = Convert.ToInt32(base.DefaultView.Table.Rows[0]["PARTID", System.Data.DataRowVersion.Original].ToString());
+        deletedPartID = Convert.ToInt32(dtChanges.Rows[0]["PARTID", System.Data.DataRowVersion.Original].ToString());
         base.Save();
         if(PartDeleted!= null)
           PartDeleted(deletedPartID, null);
@@ -192,6 +192,7 @@ namespace TelreRo.VehicleManager.BLL
       if (dtChanges != null)
       {
         RemoveConcatenatedPartNumber(dtChanges);
+        base.DefaultView.Table.Select("PARTID = " + dtChanges.Rows[0]["PARTID"].ToString())[0]["PARTNAME"] = dtChanges.Rows[0]["PARTNAME"];
         CheckForMissingPartName(dtChanges);
         CheckForDuplicatePartNameAndNumber(dtChanges);
         base.Save();
