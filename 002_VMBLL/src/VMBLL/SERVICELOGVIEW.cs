@@ -57,7 +57,7 @@ namespace TelreRo.VehicleManager.BLL
             if (SERVICELOGVIEW.LoadByServiceID(this.SERVICEID))
             {
                 if (!base.DefaultView.Table.Columns.Contains("TOTALEXPENSE"))
-                        base.DefaultView.Table.Columns.Add("TOTALEXPENSE");
+                        base.DefaultView.Table.Columns.Add("TOTALEXPENSE", typeof(double));
                 if (!base.DefaultView.Table.Columns.Contains("DESCRIPTION"))
                         base.DefaultView.Table.Columns.Add("DESCRIPTION");
 
