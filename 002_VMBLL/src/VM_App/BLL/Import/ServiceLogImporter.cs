@@ -113,6 +113,7 @@ namespace TelreRo.VehicleManager.BLL
 
 			while (CsvFile.ReadNextRecord())
 			{
+				bool rowChanged = false;
 				try
 				{
                     // get data from csv record
@@ -130,7 +131,7 @@ namespace TelreRo.VehicleManager.BLL
 
                     // check to see if row already exists
 					bool insertNewRecord = true;
-					if (this.updateMatchingRecords)
+					if (this.updateMatchingRecords && r.RowCount > 0)
 					{
                         r.Rewind();
 
@@ -164,6 +165,7 @@ namespace TelreRo.VehicleManager.BLL
                         while (r.MoveNext());
 					}
 
+					rowChanged = true;
 					if (insertNewRecord)
 					{
 						this.BusinessEntity.AddNew();
@@ -175,15 +177,19 @@ namespace TelreRo.VehicleManager.BLL
                     r.COMPLETIONDATE = completionDate;
                     r.SERVICEITEM_ID = serviceID;
                     r.NOTES = strNotes;
-                    r.COMPLETIONODOMETERREADING = (float) odometerReading;
-                    r.ODOMETERREADING = (float) odometerReading;
+                    if (insertNewRecord || odometerReading >= 0)
+                    {
+                        r.COMPLETIONODOMETERREADING = (float) odometerReading;
+                        r.ODOMETERREADING = (float) odometerReading;
+                    }
 
 					if (this.RecordImported != null)
 						this.RecordImported(null, null);
 				}
 				catch (Exception ex)
 				{
-					r.RejectRowChanges();
+					if (rowChanged)
+						r.RejectRowChanges();
 					ExceptionLogger.Log(ex.Message, ImportErrorLog);
 					if (this.RecordSkipped != null)
 						this.RecordSkipped(null, null);
