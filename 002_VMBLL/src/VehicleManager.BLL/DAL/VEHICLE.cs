@@ -202,6 +202,7 @@ namespace TelreRo.VehicleManager.BLL
             if (VINumbers.Contains(VehicleID))
             {
                 VINOnRecord = VINumbers[VehicleID].ToString();
+                ok = true;
                 if (VINumbers.ContainsValue(VINToAdd))
                 {
                     ok = (VINOnRecord == VINToAdd);
@@ -235,7 +236,8 @@ namespace TelreRo.VehicleManager.BLL
             if (VehicleNumbers.Contains(VehicleID))
             {
                 VehicleNumberOnRecord = VehicleNumbers[VehicleID].ToString();
-                if (VehicleNumbers.ContainsValue(VehicleNumberOnRecord))
+                ok = true;
+                if (VehicleNumbers.ContainsValue(VehicleNumber))
                 {
                     ok = (VehicleNumberOnRecord == VehicleNumber);
                 }
