@@ -59,7 +59,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 
         public void Clear()
         {
-            this.FileName = string.Empty;
+            this.filename = string.Empty;
+            this.image = null;
             if (this.imageClearedEvent != null)
                 this.imageClearedEvent(null, null);
         }
