@@ -460,7 +460,11 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
             if (disposing)
             {
                 // Dispose managed resources.
-                ((IDisposable) servicescheduledataset).Dispose();
+                if (servicescheduledataset != null)
+                {
+                    ((IDisposable) servicescheduledataset).Dispose();
+                    servicescheduledataset = null;
+                }
             }
         }
 
