@@ -357,6 +357,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                 case ("Efficiency"):
                     defaultefficiencyunit = this;
                     break;
+                case ("Currency"):
+                    defaultcurrencyunit = this;
+                    break;
             }
         }
 
