@@ -120,7 +120,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 					{
 						if (key.StartsWith("DbUpdateScript"))
 						{
-							int num = Convert.ToInt32(key.Substring(key.Length - 1, key.Length - 14), CultureInfo.InvariantCulture);
+							int num = Convert.ToInt32(key.Substring(14), CultureInfo.InvariantCulture);
 
 							if (num > dbSchemaVersion && num <= appSchemaVersion)
 							{
@@ -142,6 +142,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 				catch(Exception ex)
 				{
 					MessageBox.Show(ex.Message);
+					throw;
 				}
 			}
 			finally
