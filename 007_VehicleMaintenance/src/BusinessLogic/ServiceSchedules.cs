@@ -332,7 +332,14 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 
     public float OdometerReading
     {
-      get {return System.Convert.ToSingle(DataRow["ODOMETERREADING"].ToString()); }
+      get
+      {
+        if (IsColumnNull("ODOMETERREADING"))
+        {
+          return 0;
+        }
+        return System.Convert.ToSingle(DataRow["ODOMETERREADING"].ToString());
+      }
     }
 
 		#endregion
