@@ -42,6 +42,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         public Expense(DataRow expenseDataRow)
         {
             expensedatarow = expenseDataRow;
+            if (expenseDataRow.RowState != DataRowState.Added && expenseDataRow.RowState != DataRowState.Detached
+                && expenseDataRow["QUANTITY", DataRowVersion.Original] != DBNull.Value)
+                this.originalQuantity = Convert.ToInt32(expenseDataRow["QUANTITY", DataRowVersion.Original]);
         }
         #endregion
         #endregion
@@ -128,6 +131,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                     case "US Gallons":
                         return UnitOfMeasureType.Gallons;
                     case "UK Gallons":
+                        return UnitOfMeasureType.Gallons;
+                    case "Gallons":
                         return UnitOfMeasureType.Gallons;
                     case "Hours":
                         return UnitOfMeasureType.Hours;
@@ -227,7 +232,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
                 }
             }                
             
-            return ExpenseDataSet.Update(this.ToDataRow());
+            int result = ExpenseDataSet.Update(this.ToDataRow());
+            this.originalQuantity = Convert.ToInt32(this.Quantity);
+            return result;
         }
 
         /// <summary>Removes the current Expense from the database.</summary>
