@@ -21,9 +21,10 @@ namespace TelreRo.VehicleMaintenance
             }
             
             // Check to see if it's a value with a decimal on it
-            if (value.Contains(".") || value.Contains(","))
+            decimal decimalValue;
+            if ((value.Contains(".") || value.Contains(",")) && decimal.TryParse(value, out decimalValue))
             {
-                return Convert.ToInt32(Math.Round(Convert.ToDecimal(value), 0));
+                return Convert.ToInt32(Math.Round(decimalValue, 0));
             }
             
             if (throwErrorIfUnParsable == true)
@@ -51,9 +52,10 @@ namespace TelreRo.VehicleMaintenance
             }
             
             // Check to see if it's a value with a decimal on it
-            if (value.Contains(".") || value.Contains(","))
+            decimal decimalValue;
+            if ((value.Contains(".") || value.Contains(",")) && decimal.TryParse(value, out decimalValue))
             {
-                return Convert.ToInt64(Math.Round(Convert.ToDecimal(value), 0));
+                return Convert.ToInt64(Math.Round(decimalValue, 0));
             }
             
             if (throwErrorIfUnParsable == true)
