@@ -494,7 +494,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
         {
             Vehicle updatedVehicle = (Vehicle)sender;
 
-            if (ViewManager.VehicleView.SelectedVehicle.VEHICLEID == updatedVehicle.VEHICLEID)
+            if (ViewManager.VehicleView.SelectedVehicle != null && ViewManager.VehicleView.SelectedVehicle.VEHICLEID == updatedVehicle.VEHICLEID)
             {
                 ViewManager.VehicleView.ServiceScheduleView.ServiceScheduleEntries.LoadByVehicleID(ViewManager.VehicleView.SelectedVehicle.VEHICLEID,
                                                                                                     false);
