@@ -30,6 +30,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
 
             this.DataEntryView.CurrentItemChanged += this.Vendorview_SelectedItemChanged;
             VENDOR.VendorAdded +=VENDOR_VendorAdded;
+            vendorView.Disposed += delegate { VENDOR.VendorAdded -= VENDOR_VendorAdded; };
         } // public VendorPresenter(VendorsView vendorView)
 
         private void UpdateModel(Object sender, EventArgs e)
