@@ -30,7 +30,7 @@ namespace TelreRo.Common
 		public static void ClearFiles()
 		{
 			if (!Directory.Exists(TempFolder)) return;
-			foreach (string file in Directory.GetFiles(TempFolder))
+			foreach (string file in Directory.GetFiles(TempFolder, "*", SearchOption.AllDirectories))
 			{
 				try
 				{

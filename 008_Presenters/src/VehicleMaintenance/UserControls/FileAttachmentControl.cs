@@ -163,12 +163,26 @@ namespace TelreRo.VehicleMaintenance.UserControls
             DataRowView selected = this.listBoxFiles.SelectedItem as DataRowView;
             if (selected == null) return;
             Directory.CreateDirectory(TempFileManager.TempFolder);
-            string fileName = Path.Combine(TempFileManager.TempFolder, Path.GetFileName((string)selected["FileName"]));
-            File.WriteAllBytes(fileName, (byte[])selected["FileData"]);
-            if (selected.Row.RowState != DataRowState.Added)
+            string fileName = selected.Row.RowState != DataRowState.Added ? this.openedFiles[selected["FileAttachmentID"]] as string : null;
+            if (fileName == null || !File.Exists(fileName))
             {
-                this.openedFiles[selected["FileAttachmentID"]] = fileName;
-                this.openedFileTimes[selected["FileAttachmentID"]] = File.GetLastWriteTime(fileName);
+                string folder = selected.Row.RowState == DataRowState.Added ? Guid.NewGuid().ToString() : Convert.ToString(selected["FileAttachmentID"]);
+                fileName = Path.Combine(Path.Combine(TempFileManager.TempFolder, folder), Path.GetFileName((string)selected["FileName"]));
+                try
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(fileName));
+                    File.WriteAllBytes(fileName, (byte[])selected["FileData"]);
+                }
+                catch (IOException)
+                {
+                    MessageBoxInformation.Show("The file is in use by another application. Please close the file and try again.", "File in use.");
+                    return;
+                }
+                if (selected.Row.RowState != DataRowState.Added)
+                {
+                    this.openedFiles[selected["FileAttachmentID"]] = fileName;
+                    this.openedFileTimes[selected["FileAttachmentID"]] = File.GetLastWriteTime(fileName);
+                }
             }
             try
             {
