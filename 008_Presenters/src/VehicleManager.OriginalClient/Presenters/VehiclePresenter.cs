@@ -579,6 +579,12 @@ namespace TelreRo.VehicleMaintenance.Presenters
             }
 
             this.vehicle = ViewManager.VehicleView.SelectedVehicle;
+            if (this.vehicle == null)
+            {
+                MessageBoxInformation.Show("A vehicle must be selected to perform this operation", "Select vehicle");
+                return;
+            }
+
             this.vehicle.Remove();
         }
 
