@@ -132,6 +132,7 @@ namespace TelreRo.VehicleMaintenance.Presenters
                 DataEntryView.GridViewBindingSource.EndEdit();
                 ReloadGrid = false;
                 ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                DataEntryView.IsDirty = false;
 
                 // Restore position
                 var newPos = DataEntryView.GridViewBindingSource.CurrencyManager.List.IndexOf(LastSelectedRecord);
@@ -153,7 +154,21 @@ namespace TelreRo.VehicleMaintenance.Presenters
                 if (answer == DialogResult.Yes)
                 {
                     ((PART)DataEntryView.GridViewBindingSource.DataSource).ThrowErrorOnDuplicatePartNumber = false;
-                    ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                    try
+                    {
+                        ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                        DataEntryView.IsDirty = false;
+                    }
+                    catch (MissingPartNameException)
+                    {
+                        MessageBoxInformation.Show("All Parts must have a part name. Fill in any missing part names, and then Save again.",
+                            "Missing Part Name");
+                    }
+                    catch (DuplicatePartNameAndNumberException)
+                    {
+                        MessageBoxInformation.Show("A matching part name and number has already been entered in the database. Duplicate entries cannot be added.",
+                            "Duplicate Part Name and Number");
+                    }
                 }
 
             }
@@ -167,7 +182,6 @@ namespace TelreRo.VehicleMaintenance.Presenters
             {
                 ReloadGrid = true;
                 DataEntryView.SaveInProgress = false;
-                DataEntryView.IsDirty = false;
             }
         }
 
