@@ -300,6 +300,8 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
         {
             get
             {
+                if (this.IsColumnNull("ODOMETERREADING"))
+                    return 0;
                 return Convert.ToSingle(this.DataRow["ODOMETERREADING"].ToString());
             }
         }
