@@ -91,7 +91,7 @@ namespace TelreRo.VehicleManager.BLL
       }
       set
       {
-        if (value.GetType() != typeof(System.DBNull))
+        if (value != null && value.GetType() != typeof(System.DBNull))
         {
           this.VENDOR_ID = (int)value;
         }
