@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 
 using MyGeneration.dOOdads;
@@ -203,6 +204,41 @@ namespace VehicleManager.Tests
 			Assert.Equal("Dee", person.LASTNAME);
 			Assert.Equal("Active", person.EMPLOYMENTSTATUS);
 			Assert.Equal(1, person.ISDRIVER);
+		}
+
+		[Fact]
+		public void TwoOpenedAttachmentsOfOneFileNameKeepTheirOwnContentWhenThePersonIsSaved()
+		{
+			PERSONNEL person = new PERSONNEL();
+			person.AddNew();
+			person.LASTNAME = "Dee";
+			person.Save();
+			foreach (string content in new[] { "first", "second" })
+			{
+				FileAttachments attachment = new FileAttachments();
+				attachment.AddNew();
+				attachment.RecordType = "Personnel";
+				attachment.RecordNumber = person.PERSONNELID;
+				attachment.FileName = "notes.txt";
+				attachment.FileData = Encoding.ASCII.GetBytes(content);
+				attachment.Save();
+			}
+			DataEntryControlBase page = show("tabPagePersonnel");
+			ListBox files = Window.Find<ListBox>(page, "listBoxFiles");
+			for (int index = 0; index < 2; index++)
+			{
+				files.SelectedIndex = index;
+				// no program opens a text file here: the copy is written, then a message says so
+				Window.CloseMessageBoxShownBy(() => Window.Click(page, "buttonOpen"));
+			}
+			Window.Click(page, "buttonSave");
+
+			FileAttachments saved = new FileAttachments();
+			saved.LoadAll();
+			saved.Sort = "FileAttachmentID";
+			Assert.Equal("first", Encoding.ASCII.GetString(saved.FileData));
+			saved.MoveNext();
+			Assert.Equal("second", Encoding.ASCII.GetString(saved.FileData));
 		}
 
 		[Fact]
