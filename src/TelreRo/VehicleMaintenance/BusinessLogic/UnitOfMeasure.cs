@@ -159,25 +159,25 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		
 		public static void RefreshDefaultUnits(string UnitType, UnitOfMeasureCollection Units)
 		{
-			foreach(UnitOfMeasure unhaul in Units)
+			foreach(UnitOfMeasure thisUnit in Units)
 			{
 				switch(UnitType)
 				{
 					case "Volume":
-						if(unhaul.Default) 
-							defaultvolumeunit = unhaul;
+						if(thisUnit.Default) 
+							defaultvolumeunit = thisUnit;
 						break;
 					case "Odometer":
-						if(unhaul.Default) 
-							defaultodometerunit = unhaul;
+						if(thisUnit.Default) 
+							defaultodometerunit = thisUnit;
 						break;
 					case "Efficiency":
-						if(unhaul.Default) 
-							defaultefficiencyunit = unhaul;
+						if(thisUnit.Default) 
+							defaultefficiencyunit = thisUnit;
 						break;
 					case "Currency":
-						if(unhaul.Default) 
-							defaultcurrencyunit = unhaul;
+						if(thisUnit.Default) 
+							defaultcurrencyunit = thisUnit;
 						break;
 					default:
 						break;
@@ -187,23 +187,23 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		
 		public static void InitializeDefaultUnits(UnitOfMeasureCollection Units)
 		{
-			foreach(UnitOfMeasure unhaul in Units)
+			foreach(UnitOfMeasure thisUnit in Units)
 			{
-				if(unhaul.Default)
+				if(thisUnit.Default)
 				{
-					switch(unhaul.UnitType)
+					switch(thisUnit.UnitType)
 					{
 						case "Volume":
-							defaultvolumeunit = unhaul;
+							defaultvolumeunit = thisUnit;
 							break;
 						case "Odometer":
-							defaultodometerunit = unhaul;
+							defaultodometerunit = thisUnit;
 							break;
 						case "Efficiency":
-							defaultefficiencyunit = unhaul;
+							defaultefficiencyunit = thisUnit;
 							break;
 						case "Currency":
-							defaultcurrencyunit = unhaul;
+							defaultcurrencyunit = thisUnit;
 							break;
 						default:
 							break;
@@ -295,9 +295,9 @@ namespace TelreRo.VehicleMaintenance.BusinessLogic
 		   
 			try
 			{
-				UnitOfMeasure unhaul = (UnitOfMeasure) obj; 
-				if(unhaul != null)
-					return this.UnitId.Equals(unhaul.UnitId);
+				UnitOfMeasure thisUnit = (UnitOfMeasure) obj; 
+				if(thisUnit != null)
+					return this.UnitId.Equals(thisUnit.UnitId);
 			}
 			catch(InvalidCastException)
 			{
