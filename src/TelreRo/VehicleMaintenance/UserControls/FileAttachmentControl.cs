@@ -162,12 +162,11 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             DataRowView selected = this.listBoxFiles.SelectedItem as DataRowView;
             if (selected == null) return;
-            Directory.CreateDirectory(TempFileManager.TempFolder);
             string fileName = selected.Row.RowState != DataRowState.Added ? this.openedFiles[selected["FileAttachmentID"]] as string : null;
             if (fileName == null || !File.Exists(fileName))
             {
                 string folder = selected.Row.RowState == DataRowState.Added ? Guid.NewGuid().ToString() : Convert.ToString(selected["FileAttachmentID"]);
-                fileName = Path.Combine(Path.Combine(TempFileManager.TempFolder, folder), Path.GetFileName((string)selected["FileName"]));
+                fileName = Path.Combine(TempFileManager.TempFolder, folder, Path.GetFileName((string)selected["FileName"]));
                 try
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(fileName));
