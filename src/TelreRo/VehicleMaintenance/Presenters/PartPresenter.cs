@@ -154,21 +154,8 @@ namespace TelreRo.VehicleMaintenance.Presenters
                 if (answer == DialogResult.Yes)
                 {
                     ((PART)DataEntryView.GridViewBindingSource.DataSource).ThrowErrorOnDuplicatePartNumber = false;
-                    try
-                    {
-                        ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
-                        DataEntryView.IsDirty = false;
-                    }
-                    catch (MissingPartNameException)
-                    {
-                        MessageBoxInformation.Show("All Parts must have a part name. Fill in any missing part names, and then Save again.",
-                            "Missing Part Name");
-                    }
-                    catch (DuplicatePartNameAndNumberException)
-                    {
-                        MessageBoxInformation.Show("A matching part name and number has already been entered in the database. Duplicate entries cannot be added.",
-                            "Duplicate Part Name and Number");
-                    }
+                    ((PART)DataEntryView.GridViewBindingSource.DataSource).Save();
+                    DataEntryView.IsDirty = false;
                 }
 
             }
