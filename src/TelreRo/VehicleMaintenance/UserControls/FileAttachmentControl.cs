@@ -162,10 +162,12 @@ namespace TelreRo.VehicleMaintenance.UserControls
         {
             DataRowView selected = this.listBoxFiles.SelectedItem as DataRowView;
             if (selected == null) return;
-            string fileName = selected.Row.RowState != DataRowState.Added ? this.openedFiles[selected["FileAttachmentID"]] as string : null;
+            // an attachment not saved yet has no id, and its copy is not followed
+            object id = selected.Row.RowState == DataRowState.Added ? null : selected["FileAttachmentID"];
+            string fileName = id == null ? null : this.openedFiles[id] as string;
             if (fileName == null || !File.Exists(fileName))
             {
-                string folder = selected.Row.RowState == DataRowState.Added ? Guid.NewGuid().ToString() : Convert.ToString(selected["FileAttachmentID"]);
+                string folder = id == null ? Guid.NewGuid().ToString() : Convert.ToString(id);
                 fileName = Path.Combine(TempFileManager.TempFolder, folder, Path.GetFileName((string)selected["FileName"]));
                 try
                 {
@@ -177,10 +179,10 @@ namespace TelreRo.VehicleMaintenance.UserControls
                     MessageBoxInformation.Show("The file is in use by another application. Please close the file and try again.", "File in use.");
                     return;
                 }
-                if (selected.Row.RowState != DataRowState.Added)
+                if (id != null)
                 {
-                    this.openedFiles[selected["FileAttachmentID"]] = fileName;
-                    this.openedFileTimes[selected["FileAttachmentID"]] = File.GetLastWriteTime(fileName);
+                    this.openedFiles[id] = fileName;
+                    this.openedFileTimes[id] = File.GetLastWriteTime(fileName);
                 }
             }
             try
