@@ -56,7 +56,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 		/// </summary>
 		public string ConnectionString
 		{
-			get { return connectionString ?? EmbeddedConnectionString(DatabasePath, "3", "SYSDBA", "masterkey", "1"); }
+			get { return connectionString ?? EmbeddedConnectionString(DatabasePath, "3", ConfigurationManager.AppSettings["DatabaseUser"], ConfigurationManager.AppSettings["DatabasePassword"], "1"); }
 		}
 
 		/// <summary>

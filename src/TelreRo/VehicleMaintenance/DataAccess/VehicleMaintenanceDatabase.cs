@@ -109,7 +109,7 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 					}
 
 				
-					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=SYSDBA;Password=masterkey;ClientLibrary=" + ConfigurationSettings.AppSettings["ClientLibrary"] + ";Pooling=false");
+					connection = new FbConnection("Server=" + connectionServer + ";Database=" + connectionDatabase + ";ServerType=" + serverType + ";User=" + ConfigurationSettings.AppSettings["DatabaseUser"] + ";Password=" + ConfigurationSettings.AppSettings["DatabasePassword"] + ";ClientLibrary=" + ConfigurationSettings.AppSettings["ClientLibrary"] + ";Pooling=false");
 
 					this.connection.Open();
 					FbCommand cmd = new FbCommand();
@@ -249,10 +249,10 @@ namespace TelreRo.VehicleMaintenance.DataAccess
 				switch(dbType)
 				{
 					case DatabaseType.FirebirdServer:
-						database = DynamicDatabaseFactory.CreateDatabase(DatabasePath, "VehicleManager", "SYSDBA", "masterkey", DBProviderType.Firebird);
+						database = DynamicDatabaseFactory.CreateDatabase(DatabasePath, "VehicleManager", ConfigurationSettings.AppSettings["DatabaseUser"], ConfigurationSettings.AppSettings["DatabasePassword"], DBProviderType.Firebird);
 						break;
 					default:
-						database = DynamicDatabaseFactory.CreateDatabase(DatabasePath, "3", "SYSDBA", "masterkey", "1", DBProviderType.Firebird);
+						database = DynamicDatabaseFactory.CreateDatabase(DatabasePath, "3", ConfigurationSettings.AppSettings["DatabaseUser"], ConfigurationSettings.AppSettings["DatabasePassword"], "1", DBProviderType.Firebird);
 						break;
 				}	
 
