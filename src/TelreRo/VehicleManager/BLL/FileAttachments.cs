@@ -62,7 +62,7 @@ namespace TelreRo.VehicleManager.BLL
                 {
                     return base.FileName;
                 }
-                catch (ArgumentException)
+                catch (Exception ex) when (ex is ArgumentException || ex is NotSupportedException)
                 {
                     //most likely the file name contains a colon, which is not allowed in Windows file names
                     //sanitize the file name to make it work
