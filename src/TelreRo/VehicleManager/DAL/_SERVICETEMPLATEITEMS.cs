@@ -923,10 +923,10 @@ namespace TelreRo.VehicleManager.DAL
 			return base.LoadFromSql("PL_SERVICETEMPLATEITEMS", parameters);
 		}
 		
-		public virtual bool LoadByPrimaryKey()
+		public virtual bool LoadByPrimaryKey(int SERVICETEMPLATEITEMID)
 		{
 			ListDictionary parameters = new ListDictionary();
-			
+			parameters.Add(_SERVICETEMPLATEITEMS.Parameters.SERVICETEMPLATEITEMID, SERVICETEMPLATEITEMID);
 			return base.LoadFromSql("PK_SERVICETEMPLATEITEMS", parameters);
 		}		
 		
