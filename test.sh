@@ -10,6 +10,10 @@ set +e
 # The runner's folder is Application.StartupPath, where the program keeps license.lic: a copy of the runner here
 # keeps each checkout's licence file to itself.
 cp "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.* .
+# Mono's file dialogs keep their last folder in the home and start on its Desktop, which must exist: the run
+# gets a home of its own.
+export HOME="$TMPDIR"
+mkdir "$HOME/Desktop"
 xvfb-run -a mono xunit.console.exe \
 	VehicleManager.Tests.dll -parallel none -xml results.xml "$@" | tee output.txt
 status=${PIPESTATUS[0]}
